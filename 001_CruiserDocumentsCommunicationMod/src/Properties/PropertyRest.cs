@@ -1,0 +1,53 @@
+using Cruiser.Extensions.Swagger;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Cruiser.Documents.Communication.Models.Properties
+{
+    /// <summary>
+    /// Used to search for cruiser MARS property values.
+    /// </summary>
+    public class Query
+    {
+        /// <summary>
+        /// Names the field to match across property groups, not the template.
+        /// </summary>
+        [JsonRequired]
+        [SwaggerSchemaExample("OwnerId")]
+        public string FieldName { get; set; }
+
+        [JsonRequired]
+        [SwaggerSchemaExample("{guidId}")]
+        public string QueryValue { get; set; }
+
+        /// <summary>
+        /// This is written as a name by StringEnumConverter. With no value set it defaults to
+        /// EqualTo, the first member.
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public QueryExpression QueryExpression { get; set; }
+    }
+
+    public enum LogicalOperator
+    {
+        /// <summary>
+        /// With no value set this defaults to And, the first member.
+        /// </summary>
+        And, Or
+    }
+
+    public enum QueryExpression
+    {
+        /// <summary>
+        /// Exact <see cref="string"/> match comparison.
+        /// </summary>
+        [JsonProperty("==")]
+        EqualTo,
+
+        /// <summary>
+        /// Contains <see cref="string"/> comparison.
+        /// </summary>
+        [JsonProperty("~=")]
+        Contains
+    }
+}

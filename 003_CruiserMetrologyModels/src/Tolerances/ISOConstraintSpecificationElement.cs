@@ -1,0 +1,17 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Cruiser.Metrology.Models.Tolerances
+{
+    /// <summary>
+    /// Serialized by name. None (0) is also the default when the value is missing.
+    /// </summary>
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum ISOConstraintSpecificationElement
+    {
+        None = 0,
+        OZ = 1,
+        VA = 2,
+        OrientationOnly = 3
+    }
+}

@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Cruiser.Metrology.Models.Tolerances
+{
+	/// <summary>
+	/// Serialized by name. None (0) is the default.
+	/// </summary>
+	[JsonConverter(typeof(StringEnumConverter))]
+	public enum ISODerivedFeatureSymbol
+	{
+		None = 0,
+		A = 1,
+		P = 2
+	}
+}

@@ -1,0 +1,13 @@
+using lanrefen.vm.v1_0_0;
+using AOS.Data;
+
+namespace Lantezo.Hardware.Models
+{
+    /// <summary>
+    /// Closes the generic request list over magazine reference and magazine entry types.
+    /// </summary>
+    public class MagazineRequestList : RequestList<SdcMagazineRef, SdcMagazine>
+    {
+        public MagazineRequestList() : base() { }
+    }
+}

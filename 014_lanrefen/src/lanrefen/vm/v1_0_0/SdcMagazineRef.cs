@@ -1,0 +1,43 @@
+using Lantezo.Schema.V1009.Exceptions;
+using System;
+using System.ComponentModel;
+using System.Threading.Tasks;
+
+namespace lanrefen.vm.v1_0_0
+{
+    [TypeConverter(typeof(lanrefen.generated.RefTypeConverter<SdcMagazineRef>))]
+    public partial class SdcMagazineRef : SdcAbstractHardwareRef
+    {
+        // custom provided
+    }
+
+    public partial class SdcMagazineRef
+    {
+        public static Func<SdcMagazineRef, Task<SdcMagazine>> Dereferencer { private get; set; }
+
+        public async Task<SdcMagazine> DerefAsync()
+        {
+            // we should never be here if the factory is correctly setup
+            if (Dereferencer == null) throw new DereferencerNotConfiguredException<SdcMagazineRef>();
+
+            return await Dereferencer(this);
+        }
+
+        public async Task<bool> IsValid()
+        {
+            try
+            {
+                var value = await DerefAsync(); // throws DereferencerNotConfiguredException if no dereferencer configured
+                return value != null;
+            }
+            catch (DereferencerNotConfiguredException<SdcMagazineRef>)
+            {
+                throw; // rethrow this special exception
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}
