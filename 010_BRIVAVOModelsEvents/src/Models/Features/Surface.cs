@@ -1,0 +1,6 @@
+namespace BRIVAVO.Models.Features
+{
+    public class Surface : Feature
+    {
+    }
+}
