@@ -147,13 +147,13 @@ namespace BRIVAVO.Communication
         }
 
         /// <summary>
-        /// Concrete or abstract classes assignable to T; types without a namespace, such as some
-        /// compiler-generated ones, are excluded.
+        /// Concrete classes assignable to T (an abstract class cannot be built); types without a
+        /// namespace, such as some compiler-generated ones, are excluded.
         /// </summary>
         private static IEnumerable<Type> GetTypesWithInterface<T>(Assembly asm)
         {
             Type it = typeof(T);
-            return GetLoadableTypes(asm).Where(type => it.IsAssignableFrom(type) && !type.IsInterface && type.Namespace != null);
+            return GetLoadableTypes(asm).Where(type => it.IsAssignableFrom(type) && !type.IsInterface && !type.IsAbstract && type.Namespace != null);
         }
 
         /// <summary>

@@ -55,19 +55,17 @@ namespace BRIVAVO.Communication
         }
 
         /// <summary>
-        /// DELETE with a JSON body; the same HttpRequestMessage instance is handed to SendAsync on
-        /// every retry attempt.
+        /// DELETE with a JSON body; every retry attempt sends a new HttpRequestMessage.
         /// </summary>
         public async Task HandleBasicDeleteAsync<T>(string path, T obj)
         {
             string json = SafeJsonConvert.SerializeObject(obj, _settings);
-            var requestMessage = new HttpRequestMessage(HttpMethod.Delete, _config.BasePath + path)
-            {
-                Content = new StringContent(json, Encoding.UTF8, "application/json")
-            };
             HttpResponseMessage response =
                 await Policies.GetAsyncPolicy_Retry_Exponential(5).ExecuteAsync(async () =>
-                    await _config.HttpClient.SendAsync(requestMessage));
+                    await _config.HttpClient.SendAsync(new HttpRequestMessage(HttpMethod.Delete, _config.BasePath + path)
+                    {
+                        Content = new StringContent(json, Encoding.UTF8, "application/json")
+                    }));
             EnsureSuccessStatusCode(response);
         }
 

@@ -11,7 +11,7 @@ namespace BRIVAVO.Communication
     /// Carries the failed response; Message is the reason phrase, and the body is read only on
     /// request.
     /// </summary>
-    public class HttpRequestExceptionExt : Exception
+    public class HttpRequestExceptionExt : HttpRequestException
     {
         /// <summary>
         /// Only these exact media types are read as text; others, such as "text/plain" or

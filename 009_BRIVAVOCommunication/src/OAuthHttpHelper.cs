@@ -28,25 +28,26 @@ namespace BRIVAVO.Communication
         }
 
         /// <summary>
-        /// Builds a single HttpRequestMessage and hands that same instance to SendAsync on every
-        /// retry attempt.
+        /// Builds a new HttpRequestMessage for every retry attempt, since a message is sent once.
         /// </summary>
         private async Task<HttpResponseMessage> SendRequestAsync(HttpMethod method, string path, string token, HttpContent content = null)
         {
-            var request =
-                new HttpRequestMessage(method, _config.BasePath + path);
-            // A null or empty token sends no Authorization header.
-            if (!string.IsNullOrEmpty(token))
+            return await Policies.GetAsyncPolicy_Retry_Exponential(5).ExecuteAsync(async () =>
             {
-                request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
-            }
-            if (content != null)
-            {
-                request.Content = content;
-            }
+                var request =
+                    new HttpRequestMessage(method, _config.BasePath + path);
+                // A null or empty token sends no Authorization header.
+                if (!string.IsNullOrEmpty(token))
+                {
+                    request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                }
+                if (content != null)
+                {
+                    request.Content = content;
+                }
             
-            return await Policies.GetAsyncPolicy_Retry_Exponential(5).ExecuteAsync(
-                async () => await _config.HttpClient.SendAsync(request));
+                return await _config.HttpClient.SendAsync(request);
+            });
         }
 
         /// <summary>
@@ -122,8 +123,8 @@ namespace BRIVAVO.Communication
         public async Task HandleBasicPostAsync(string path, object obj, string token = null)
         {
             string json = SafeJsonConvert.SerializeObject(obj, _settings);
-            // StringContent is built once, before SendRequestAsync, and attached to the single
-            // request that every retry sends.
+            // StringContent is built once, before SendRequestAsync, and attached to the request
+            // of every retry.
             HttpResponseMessage response = await SendRequestAsync(HttpMethod.Post, path, token, new StringContent(json, Encoding.UTF8, "application/json"));
             EnsureSuccessStatusCode(response);
         }
