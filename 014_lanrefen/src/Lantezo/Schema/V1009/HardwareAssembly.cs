@@ -167,7 +167,7 @@ namespace Lantezo.Schema.V1009
 
             foreach (var connectionPair in connectionPairs)
             {
-                var kinematicParentConnectorRef = connectionPair.Value[0].ParentConnectors[0];
+                lanrefen.kg.v1_0_0.SdcNodeRef kinematicParentConnectorRef = connectionPair.Value[0].ParentConnectors[0];
 
                 var mapOriginalRefsToCloneRefs = kinematicGraphs[connectionPair.Key].MapOriginalRefsToCloneRefs;
 
@@ -177,7 +177,7 @@ namespace Lantezo.Schema.V1009
                 foreach (var partInstance in Instances)
                 {
                     var collisionTestMap = collisionGraphs[partInstance.Value.SdcComponentInstanceRef].MapOriginalRefsToCloneRefs;
-                    var testParent = new SdcNodeRef(kinematicParentConnectorRef.AsString);
+                    var testParent = new lanrefen.cg.v1_0_0.SdcNodeRef(kinematicParentConnectorRef.AsString);
 
                     if (!collisionTestMap.ContainsKey(testParent)) continue;
 
@@ -186,7 +186,7 @@ namespace Lantezo.Schema.V1009
 
                     // Only connector nodes carry child lists here, so any other parent type stops
                     // generation.
-                    if (parent is not SdcConnectorNode connectorNode) throw new NotSupportedException("Parents must be connectors");
+                    if (parent is not lanrefen.cg.v1_0_0.SdcConnectorNode connectorNode) throw new NotSupportedException("Parents must be connectors");
 
 					connectorNode.Children.Add(collisionGraphs[connectionPair.Key].Clone.Root);
                     break;
@@ -207,8 +207,8 @@ namespace Lantezo.Schema.V1009
 
 				// The child mount is mapped through the child instance's own clone map, so the
 				// link targets that instance's copy.
-				string childMountName = mapOriginalRefsToCloneRefs[(SdcNodeRef)connectionPair.Value[0].ChildMounts[0]].AsString;
-				kinematicParent.Children.Add(new SdcNodeRef(childMountName));
+				string childMountName = mapOriginalRefsToCloneRefs[(lanrefen.kg.v1_0_0.SdcNodeRef)connectionPair.Value[0].ChildMounts[0]].AsString;
+				kinematicParent.Children.Add(new lanrefen.kg.v1_0_0.SdcNodeRef(childMountName));
 			}
 
 			// Renaming runs after the merge, because joint names clash only once several

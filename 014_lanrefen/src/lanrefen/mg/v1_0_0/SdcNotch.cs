@@ -1,8 +1,8 @@
 using Newtonsoft.Json;
-using mt = lanrefen.mt.v1_0_0;
 
 namespace lanrefen.mg.v1_0_0
 {
+  using mt = lanrefen.mt.v1_0_0;
   /// <summary>
   /// Notch feature at Center with Length, Width and orientation Normal.
   /// </summary>

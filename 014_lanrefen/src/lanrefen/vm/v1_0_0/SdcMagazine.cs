@@ -28,7 +28,7 @@ namespace lanrefen.vm.v1_0_0
             {
                 // Only connector nodes contribute. Duplicate connector types stay in the result,
                 // and the list can be empty.
-                if (node.Value is SdcConnectorNode connector)
+                if (node.Value is lanrefen.kg.v1_0_0.SdcConnectorNode connector)
                     types.Add(connector.ConnectorType);
             }
             return types;

@@ -24,7 +24,7 @@ namespace lanrefen.vm.v1_0_0
         /// <summary>
         /// Connections and CompatibleCalibrationRoutines are not copied by the copy constructor.
         /// </summary>
-        public IEnumerable<SdcConnectorNode> Connections { get; set; } = new List<SdcConnectorNode>();
+        public IEnumerable<lanrefen.kg.v1_0_0.SdcConnectorNode> Connections { get; set; } = new List<lanrefen.kg.v1_0_0.SdcConnectorNode>();
         public readonly List<CalibrationRoutineId> CompatibleCalibrationRoutines = new List<CalibrationRoutineId>();
 
         public async Task<string> ConnectionType()

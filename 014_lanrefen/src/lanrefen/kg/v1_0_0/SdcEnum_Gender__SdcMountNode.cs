@@ -1,0 +1,9 @@
+namespace lanrefen.kg.v1_0_0
+{
+	/// <summary>
+	/// Only the values the schema classes name are listed.
+	/// </summary>
+	public enum SdcEnum_Gender__SdcMountNode
+	{
+	}
+}

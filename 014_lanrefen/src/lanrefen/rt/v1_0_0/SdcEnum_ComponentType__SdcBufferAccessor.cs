@@ -1,0 +1,10 @@
+namespace lanrefen.rt.v1_0_0
+{
+	/// <summary>
+	/// Only the values the schema classes name are listed.
+	/// </summary>
+	public enum SdcEnum_ComponentType__SdcBufferAccessor
+	{
+		Float,
+	}
+}

@@ -1,0 +1,10 @@
+namespace lanrefen.sg.v1_0_0
+{
+	/// <summary>
+	/// Only the values the schema classes name are listed.
+	/// </summary>
+	public enum SdcEnum_AlphaMode__SdcPBRMaterialProperty
+	{
+		Opaque,
+	}
+}
