@@ -1,5 +1,6 @@
 using Cruiser.Documents.Communication.Models.Properties;
 using BRIVAVO.Models;
+using Lantezo.Schema.V1009;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
-using Lantezo.Schema.Metil;
+using MetilInstruction = Lantezo.Schema.V1009.MetILInstructions.MetILInstruction;
+using MetilTrace = Lantezo.Schema.V1009.MetILInstructions.MetILTrace;
 using System.Collections.Generic;
 
 namespace Cruiser.MetIL.Communication.Models {

@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using Lantezo.Schema.MachineConfig;
+using ProbeBuildupId = Lantezo.Schema.V1009.ToolAssemblyRef;
 
 namespace Cruiser.MetIL.Communication.Models {
     public class ProbeAssignment {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Lantezo.Schema.MachineConfig;
+using ProbeBuildupId = Lantezo.Schema.V1009.ToolAssemblyRef;
 
 namespace Cruiser.MetIL.Communication.Models {
     public class RuntimeEstimates {

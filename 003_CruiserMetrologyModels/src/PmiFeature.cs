@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using BRIVAVO.Models.Features;
+using Lantezo.Schema.V1009;
 using Newtonsoft.Json;
 
 namespace Cruiser.Metrology.Models
@@ -15,6 +16,7 @@ namespace Cruiser.Metrology.Models
 
         public string Name { get; set; }
 
+        [JsonConverter(typeof(PolymorphicJsonConverter<Feature>))]
         public Feature Feature { get; set; }
 
         /// <summary>

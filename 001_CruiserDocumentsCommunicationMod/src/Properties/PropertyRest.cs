@@ -22,32 +22,9 @@ namespace Cruiser.Documents.Communication.Models.Properties
 
         /// <summary>
         /// This is written as a name by StringEnumConverter. With no value set it defaults to
-        /// EqualTo, the first member.
+        /// Equal, the first member.
         /// </summary>
         [JsonConverter(typeof(StringEnumConverter))]
         public QueryExpression QueryExpression { get; set; }
-    }
-
-    public enum LogicalOperator
-    {
-        /// <summary>
-        /// With no value set this defaults to And, the first member.
-        /// </summary>
-        And, Or
-    }
-
-    public enum QueryExpression
-    {
-        /// <summary>
-        /// Exact <see cref="string"/> match comparison.
-        /// </summary>
-        [JsonProperty("==")]
-        EqualTo,
-
-        /// <summary>
-        /// Contains <see cref="string"/> comparison.
-        /// </summary>
-        [JsonProperty("~=")]
-        Contains
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Cruiser.Metrology.Models.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

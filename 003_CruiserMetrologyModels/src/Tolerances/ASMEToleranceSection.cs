@@ -1,4 +1,3 @@
-using Cruiser.Metrology.Models.Common;
 using BRIVAVO.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using BRIVAVO.Models;
+using Lantezo.Schema.V1009;
 using Newtonsoft.Json;
 
 namespace Cruiser.Metrology.Models.Tolerances

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using Cruiser.Metrology.Models.Common;
 using BRIVAVO.Models;
+using Lantezo.Schema.V1009;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;

@@ -1,4 +1,5 @@
 using BRIVAVO.Models;
+using Lantezo.Schema.V1009;
 using Newtonsoft.Json;
 using System;
 

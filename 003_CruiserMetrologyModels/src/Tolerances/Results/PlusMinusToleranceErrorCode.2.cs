@@ -20,6 +20,8 @@ namespace Cruiser.Metrology.Models.Tolerances.Results
         /// for debugging information
         /// </summary>
         InternalError_SeeErrorString = 1,
+        InternalErrorSeeErrorString = 1,
+        NonLinearNonDegenerateFeaturesNotSupported = 2,
 
         /// <summary>
         /// A null data provider was passed to the tolerance solver
@@ -33,6 +35,28 @@ namespace Cruiser.Metrology.Models.Tolerances.Results
         FeatureWithoutNominalShape = 3,
 
         /// <summary>
+        /// Distance codes run from 4 to 14, angle codes from 15 to 21.
+        /// </summary>
+        DistanceToleranceConsideredFeatureIdsMismatchedMembers,
+        DistanceToleranceMeasurementPointsMismatchedMembers,
+        DistanceToleranceInvalidFeatureIds,
+        DistanceToleranceDatumIdNotOnSameChannelAsConsideredFeatures,
+        DistanceToleranceDistanceIsNotAvailable,
+        DistanceToleranceConsideredFeatureMeasuredDataDoesNotExist,
+        DistanceToleranceConsideredFeatureFitFailed,
+        DistanceToleranceMeasurementPointsIdNotOnSameChannelAsConsideredFeatures,
+        DistanceToleranceErrorConvergingOnSolution,
+        DistanceToleranceVectorDistanceIsNotAvailable,
+        DistanceToleranceLinesAreParallelToEachOtherOrPlane,
+        AngleToleranceLinesAreParallelToEachOtherOrPlane,
+        AngleToleranceConsideredFeatureMeasuredDataDoesNotExist,
+        AngleToleranceConsideredFeatureFitFailed,
+        AngleToleranceMeasurementPointsIdNotOnSameChannelAsConsideredFeatures,
+        AngleToleranceConsideredFeatureAngleIsNotAvailable,
+        AngleToleranceInvalidFeatureIds,
+        AngleToleranceWithNonColinearLines,
+
+        /// <summary>
         /// The supplied feature ID was invalid
         /// </summary>
         InvalidFeatureID = 21,
@@ -41,6 +65,11 @@ namespace Cruiser.Metrology.Models.Tolerances.Results
         /// Numbers jump to match the shared ISO codes, not to follow on from 21.
         /// </summary>
         FeatureIDsMustNotBeZero = 79,
+        /// <summary>
+        /// 79 and 80, the numbers of the same-named codes in ASMEGdtErrorCode.
+        /// </summary>
+        FeatureIdsMustNotBeZero = 79,
+        DatumIdsMustNotBeZero = 80,
 
         ToleranceIDsMustNotBeZero = 81,
 
