@@ -13,5 +13,16 @@ namespace PCDLRN {
         BSCANOPMODE_HIGHSPEEDFEATUREBASED = 500022,
         
         BSCANOPMODE_NORMALEXECUTION = 500201,
+        
+        /// <summary>
+        /// Short names callers use, each the same value as the mode above it stands for.
+        /// </summary>
+        OPM_RELEARN = BSCANOPMODE_REGULARLEARN,
+        
+        OPM_DEFINED = BSCANOPMODE_DEFINEPATHFROMHITS,
+        
+        OPM_FEATURE = BSCANOPMODE_HIGHSPEEDFEATUREBASED,
+        
+        OPM_NORMAL = BSCANOPMODE_NORMALEXECUTION,
     }
 }

@@ -11,5 +11,9 @@ namespace PCDLRN
         PLANE_BOTTOM = 3,
         PLANE_LEFT = 4,
         PLANE_FRONT = 5,
+        /// <summary>
+        /// The XY plane, seen from the top.
+        /// </summary>
+        XY_PLANE = PLANE_TOP,
     }
 }

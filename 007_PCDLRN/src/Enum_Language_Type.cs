@@ -22,5 +22,27 @@ namespace PCDLRN
         Trk = 63014,
         Hng = 63015,
         Nld = 63016,
+        /// <summary>
+        /// The long names callers use. Each is the same value as its short member above; Hebrew,
+        /// Slovenian and Thai have none and take the next free values.
+        /// </summary>
+        PCDLanguage_English = Eng,
+        PCDLanguage_Italian = Ita,
+        PCDLanguage_French = Frn,
+        PCDLanguage_German = Grm,
+        PCDLanguage_Spanish = Spn,
+        PCDLanguage_Portuguese = Prt,
+        PCDLanguage_Japanese = Jpn,
+        PCDLanguage_ChineseSimplified = Chn,
+        PCDLanguage_Korean = Kor,
+        PCDLanguage_Polish = Pol,
+        PCDLanguage_Russian = Rus,
+        PCDLanguage_Czech = Cze,
+        PCDLanguage_Swedish = Swe,
+        PCDLanguage_ChineseTraditional = Twn,
+        PCDLanguage_Turkish = Trk,
+        PCDLanguage_Hebrew = 63017,
+        PCDLanguage_Slovenian = 63018,
+        PCDLanguage_Thai = 63019,
     }
 }

@@ -706,7 +706,6 @@ namespace PCDLRN
         /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
     }

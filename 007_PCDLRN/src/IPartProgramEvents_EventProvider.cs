@@ -839,7 +839,6 @@ namespace PCDLRN {
         }
 
         public void Dispose() {
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

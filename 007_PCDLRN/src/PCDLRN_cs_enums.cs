@@ -10,7 +10,10 @@ namespace PCDLRN
         FDATA_CAD           =   5,
         FDATA_PARTMM3       =   10,
         FDATA_MACHINE       =   11,
-        FDATA_PART          =   13
+        FDATA_PART          =   13,
+        // The two names below have no counterpart above; their numbers are this interop's own.
+        FCOORD_DATUM        =   1001,
+        FDATA_CSYS_1        =   1002
     }
 
     //end enum
@@ -24,7 +27,12 @@ namespace PCDLRN
         FDATA_THEO          =   2,
         FDATA_MEAS          =   3,
         FDATA_TARG          =   27,
-        FDATA_ALL           =   100
+        FDATA_ALL           =   100,
+        DATA_THEORETICAL    =   FDATA_THEO,
+        DATA_ACTUAL         =   FDATA_MEAS,
+        // The two names below have no counterpart above; their numbers are this interop's own.
+        FDATA_NOMINAL_ACTUAL        =   1001,
+        FDATA_NOMINAL_AND_DEVIATION =   1002
     }
 
     //end enum
@@ -104,7 +112,11 @@ namespace PCDLRN
         /// </summary>
         FHITDATA_CENTROID       =   0,
         FHITDATA_VECTOR         =   1,
-        FHITDATA_BALLCENTER     =   12
+        FHITDATA_BALLCENTER     =   12,
+        DATA_POINT              =   FHITDATA_CENTROID,
+        DATA_ORIENTATION        =   FHITDATA_VECTOR,
+        FHIT_POINT              =   FHITDATA_CENTROID,
+        FHIT_IJK                =   FHITDATA_VECTOR
     }
 
     //end enum
@@ -120,7 +132,8 @@ namespace PCDLRN
         FPOINT_MIDPOINT         =   8,
         FPOINT_ENDPOINT         =   9,
         FPOINT_BALLCENTER       =   12,
-        FPOINT_SNAP_CENTROID    =   45
+        FPOINT_SNAP_CENTROID    =   45,
+        DATA_POINT              =   FPOINT_CENTROID
     }
 
     //end enum
@@ -143,7 +156,8 @@ namespace PCDLRN
         FVECTOR_UPDATE_VECTOR   =   43,
         FVECTOR_ORG_HIT_VECTOR  =   49,
         FVECTOR_CORNER_VECTOR2  =   58,
-        FVECTOR_CORNER_VECTOR3  =   60
+        FVECTOR_CORNER_VECTOR3  =   60,
+        DATA_ORIENTATION        =   FVECTOR_VECTOR
     }
 
     //end enum
@@ -151,7 +165,8 @@ namespace PCDLRN
     public enum GDTTYPE
     {
         ISO_1101                =   0,
-        ASME_Y14_5              =   1
+        ASME_Y14_5              =   1,
+        PCDLRN_GDTTYPE_ASME     =   ASME_Y14_5
     }
 
     //end enum
