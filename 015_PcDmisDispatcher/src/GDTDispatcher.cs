@@ -899,7 +899,7 @@ namespace PcDmisDispatcher
             return tolerance;
         }
 
-        public static GeometricSegment? CreateGeometricToleranceSegment(int index, Enum.UnitTypeEnum unit, Enum.ToleranceCommandSegmentType segmentType, double firstSegmentValue, List<string> datumsIds)
+        public static GeometricSegment? CreateGeometricToleranceSegment(int index, Enum.UnitTypeEnum unit, Enum.ToleranceCommandSegmentType segmentType, double firstSegmentValue, List<string> datumsIds = null)
         {
             // Only indices 0, 1 and 2 are accepted, which means at most three segments per
             // tolerance. Any other index gives null rather than throwing.

@@ -118,15 +118,15 @@ public class AlignByBestfit2D : AlignByBestfit
         if (cmd.Type != PCDLRN.OBTYPE.C_BESTFIT2D) return false; // 命令不匹配
         if (base.FromPcdmisCommand(cmd))
         {
-            axis = (PcDmisDispatcher.Enum.AxisType)cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_AXIS_2D, 0];
-            bestFitMathType = (AlignBesifitMathTypeEnum)cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0];
+            axis = (PcDmisDispatcher.Enum.AxisType)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_AXIS_2D, 0);
+            bestFitMathType = (AlignBesifitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
             // The toggle is read as true only when its value is exactly 2. Any other value,
             // including 1, means scaling is off, matching the 2/1 pair written back.
-            useScaling = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0] == 2;
+            useScaling = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0) == 2;
             // Failed parses are not checked: TryParse sets the field to 0 when the text is not a
             // number, so an unreadable scale becomes 0.0 rather than keeping the old value.
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_SCALE, 0), out scaling);
-            autofitConstraint = (AutofitConstraintEnum)cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_CONSTRAINTS_2D, 0];
+            autofitConstraint = (AutofitConstraintEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_CONSTRAINTS_2D, 0);
             // Offsets are read from fields 1 to 3 while the angle offset uses field 0. The indices
             // must stay the same as the ones used when writing, or values move between fields.
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_XYZ_NOM_VALUE, 1), out offset1);
@@ -158,10 +158,10 @@ public class AlignByBestfit2D : AlignByBestfit
                     // A weight that does not parse stays 0.0 for that feature, and no error is
                     // raised.
                     double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL, nLineNo + 1), out dWeight);
-                    bool bItemUsed = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1] == 2;
-                    bool bUseX = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1] == 2;
-                    bool bUseY = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1] == 2;
-                    bool bUseZ = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1] == 2;
+                    bool bItemUsed = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1) == 2;
+                    bool bUseX = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1) == 2;
+                    bool bUseY = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1) == 2;
+                    bool bUseZ = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1) == 2;
                     // The ID is stored as read from the command text, while writing converts IDs
                     // through GetCommandNameByCommandId, so a read followed by a write does not
                     // have to reproduce the same text.
@@ -415,14 +415,14 @@ public class AlignByBestfit3D : AlignByBestfit
         if (cmd.Type != PCDLRN.OBTYPE.C_BESTFIT3D) return false; // 命令不匹配
         if (base.FromPcdmisCommand(cmd))
         {
-            useScaling = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0] == 2;
+            useScaling = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0) == 2;
             // The 3D command is read and written through the fields named F_MATH_2D and
             // F_CONSTRAINTS_2D, the same as in the 2D class. Keep the reader and writer in step if
             // these fields change.
-            bestFitMathType = (AlignBesifitMathTypeEnum)cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0];
+            bestFitMathType = (AlignBesifitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
             // A scale that does not parse becomes 0.0.
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_SCALE, 0), out scaling);
-            autofitConstraint = (AutofitConstraintEnum)cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_CONSTRAINTS_2D, 0];
+            autofitConstraint = (AutofitConstraintEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_CONSTRAINTS_2D, 0);
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_XYZ_NOM_VALUE, 1), out offset1);
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_XYZ_NOM_VALUE, 2), out offset2);
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_XYZ_NOM_VALUE, 3), out offset3);
@@ -447,10 +447,10 @@ public class AlignByBestfit3D : AlignByBestfit
                     BestfitFeatureTypeEnum eFeatType = (BestfitFeatureTypeEnum)System.Enum.Parse(typeof(BestfitFeatureTypeEnum), cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_NUMERIC_VALUE, nLineNo + 1));
                     double dWeight = 0.0;
                     double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL, nLineNo + 1), out dWeight);
-                    bool bItemUsed = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1] == 2;
-                    bool bUseX = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1] == 2;
-                    bool bUseY = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1] == 2;
-                    bool bUseZ = cmd.GetToggleValue[PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1] == 2;
+                    bool bItemUsed = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1) == 2;
+                    bool bUseX = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1) == 2;
+                    bool bUseY = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1) == 2;
+                    bool bUseZ = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1) == 2;
                     BestfitAlignFeature bestfitAlignFeature = new BestfitAlignFeature
                     {
                         FeatureID = strFeatId,

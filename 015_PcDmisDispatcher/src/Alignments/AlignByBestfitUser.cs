@@ -136,8 +136,8 @@ namespace PcDmisDispatcher.Alignments
             // succeeds; even when it fails, this method still returns true.
             if (base.FromPcdmisCommand(cmd) == true)
             {
-                userfitConstraint1 = (AutofitConstraintEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.EVENT_OPTS_TOG, 1];
-                userfitConstraint2 = (AutofitConstraintEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.EVENT_OPTS_TOG, 2];
+                userfitConstraint1 = (AutofitConstraintEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.EVENT_OPTS_TOG, 1);
+                userfitConstraint2 = (AutofitConstraintEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.EVENT_OPTS_TOG, 2);
                 double tempDouble;
                 // A failed TryParse writes 0 into tempDouble, so any unparsable or blank offset
                 // text is read as 0.0 and not kept from its previous value.
@@ -176,10 +176,10 @@ namespace PcDmisDispatcher.Alignments
                         double weight = 0.0;
                         double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.ALIGN_TNUM_TEXT, k + 1), out weight);
                         // Toggle value 2 means on; any other value, including 1, is read as off.
-                        bool itemUsed = cmd.GetToggleValue[ENUM_FIELD_TYPES.USE_ITEM_TOG, k + 1] == 2;
-                        bool useX = cmd.GetToggleValue[ENUM_FIELD_TYPES.ALIGN_IJK_ARM_X, k + 1] == 2;
-                        bool useY = cmd.GetToggleValue[ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Y, k + 1] == 2;
-                        bool useZ = cmd.GetToggleValue[ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Z, k + 1] == 2;
+                        bool itemUsed = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.USE_ITEM_TOG, k + 1) == 2;
+                        bool useX = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_X, k + 1) == 2;
+                        bool useY = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Y, k + 1) == 2;
+                        bool useZ = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Z, k + 1) == 2;
 
                         BestfitAlignFeature tempItem = new BestfitAlignFeature();
                         tempItem.FeatureID = tempString;

@@ -173,12 +173,12 @@ namespace PcDmisDispatcher.Alignments
 
             // Level, rotate and origin axes share the ITER_AXIS_TOG_LVL field, in slots 1, 2 and 3
             // respectively.
-            levelAxis = (IterateAlignAxisTypeEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 1];
-            rotateAxis = (IterateAlignAxisTypeEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 2];
-            originAxis = (IterateAlignAxisTypeEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 3];
+            levelAxis = (IterateAlignAxisTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 1);
+            rotateAxis = (IterateAlignAxisTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 2);
+            originAxis = (IterateAlignAxisTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 3);
 
             // Toggle value 2 means on; anything else is off.
-            measureAllFeatures = cmd.GetToggleValue[ENUM_FIELD_TYPES.FXTR_HIT_TOG_ID, 0] == 2;
+            measureAllFeatures = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FXTR_HIT_TOG_ID, 0) == 2;
 
             levelFeatures.Clear();
             // Blank slots are skipped rather than ending the scan, so labels in slots 1 and 3 with

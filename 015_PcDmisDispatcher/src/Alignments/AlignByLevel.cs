@@ -74,7 +74,7 @@ namespace PcDmisDispatcher.Alignments
             {
                 return false;
             }
-            axisLeveled = (PcDmisDispatcher.Enum.AxisType)cmd.GetToggleValue[ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 0];
+            axisLeveled = (PcDmisDispatcher.Enum.AxisType)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 0);
             featureLeveledTo = cmd.GetText(ENUM_FIELD_TYPES.LD_STR_TEXT, 0);
             return true;
         }

@@ -89,8 +89,8 @@ namespace PcDmisDispatcher.Alignments
             {
                 return false;
             }
-            axisRotated = (PcDmisDispatcher.Enum.AxisType)cmd.GetToggleValue[ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 1];
-            axisRotatedAbout = (PcDmisDispatcher.Enum.AxisType)cmd.GetToggleValue[ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 2];
+            axisRotated = (PcDmisDispatcher.Enum.AxisType)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 1);
+            axisRotatedAbout = (PcDmisDispatcher.Enum.AxisType)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 2);
             featureRotatedTo = cmd.GetText(ENUM_FIELD_TYPES.LD_STR_TEXT, 0);
             return true;
         }

@@ -86,7 +86,7 @@ namespace PcDmisDispatcher.Comments
 
                 // The comment type decides which of the following fields exist on the command, so
                 // it must be read before them.
-                commentType = (CommentTypesEnum)cmd.GetToggleValue(ENUM_FIELD_TYPES.COMMENT_TYPE_FIELD, 0);
+                commentType = (CommentTypesEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.COMMENT_TYPE_FIELD, 0);
                 // The comment text is read from index 1 of the comment field, matching the index
                 // used when writing it back.
                 commentExpr = cmd.GetText(ENUM_FIELD_TYPES.COMMENT_FIELD, 1);
@@ -94,20 +94,20 @@ namespace PcDmisDispatcher.Comments
                 if (commentType == CommentTypesEnum.PCD_COMMENT_OPER || commentType == CommentTypesEnum.PCD_COMMENT_YESNO)
                 {
                     // A toggle value of 2 means on; any other value reads as false.
-                    outputReport = cmd.GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
-                    fullScreen = cmd.GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == 2;
+                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
+                    fullScreen = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == 2;
                     autoContinue = cmd.GetText(ENUM_FIELD_TYPES.YESNO_FIELD, 0) == "YES";
                     // If the delay text does not parse, TryParse sets delay to 0.
                     double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.DELAY_FIELD, 0), out delay);
                 }
                 else if (commentType == CommentTypesEnum.PCD_COMMENT_INPUT)
                 {
-                    outputReport = cmd.GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
-                    fullScreen = cmd.GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == 2;
+                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
+                    fullScreen = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == 2;
                 }
                 else if (commentType == CommentTypesEnum.PCD_COMMENT_DOCUMENTATION || commentType == CommentTypesEnum.PCD_COMMENT_READOUT)
                 {
-                    outputReport = cmd.GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
+                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
                 }
 
                 return true;

@@ -146,7 +146,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // The raw toggle value is cast straight to InOutTypeEnum, so the enum's numeric values
             // must match the toggle values the command reports.
-            InOutType = (InOutTypeEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.FT_INOUT];
+            InOutType = (InOutTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_INOUT, 0);
 
             return true;
         }
@@ -187,23 +187,23 @@ namespace PcDmisDispatcher.ConstructedFeatures
             // If Type matches none of the branches, no command is added and null is returned.
             if (Type == ConstructedCylinderTypeEnum.CONST_BFRE_CYLINDER)
             {
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BFRE_CYLINDER);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BFRE_CYLINDER, true);
             }
             else if (Type == ConstructedCylinderTypeEnum.CONST_BF_CYLINDER)
             {
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BF_CYLINDER);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BF_CYLINDER, true);
             }
             else if (Type == ConstructedCylinderTypeEnum.CONST_PROJ_CYLINDER)
             {
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_PROJ_CYLINDER);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_PROJ_CYLINDER, true);
             }
             else if (Type == ConstructedCylinderTypeEnum.CONST_REV_CYLINDER)
             {
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_REV_CYLINDER);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_REV_CYLINDER, true);
             }
             else if (Type == ConstructedCylinderTypeEnum.CONST_CAST_CYLINDER)
             {
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_CAST_CYLINDER);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_CAST_CYLINDER, true);
             }
 
 

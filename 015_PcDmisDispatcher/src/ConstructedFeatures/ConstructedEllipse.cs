@@ -162,7 +162,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
             double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FT_MEASDIA2, 0), out measMinorAxis);
 
 
-            InOutType = (InOutTypeEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.FT_INOUT];
+            InOutType = (InOutTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_INOUT, 0);
 
 
             double x, y, z;
@@ -233,17 +233,17 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // An unmatched Type adds no command, and the method returns null.
             if (Type == ConstructedEllipseTypeEnum.CONST_BFRE_ELLIPSE)
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BFRE_ELLIPSE);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BFRE_ELLIPSE, true);
             else if (Type == ConstructedEllipseTypeEnum.CONST_BF_ELLIPSE)
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BF_ELLIPSE);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_BF_ELLIPSE, true);
             else if (Type == ConstructedEllipseTypeEnum.CONST_PROJ_ELLIPSE)
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_PROJ_ELLIPSE);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_PROJ_ELLIPSE, true);
             else if (Type == ConstructedEllipseTypeEnum.CONST_REV_ELLIPSE)
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_REV_ELLIPSE);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_REV_ELLIPSE, true);
             else if (Type == ConstructedEllipseTypeEnum.CONST_CAST_ELLIPSE)
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_CAST_ELLIPSE);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_CAST_ELLIPSE, true);
             else if (Type == ConstructedEllipseTypeEnum.CONST_INT_ELLIPSE)
-                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_INT_ELLIPSE);
+                cmdPcdmis = partProgram.Commands.Add(OBTYPE.CONST_INT_ELLIPSE, true);
 
 
             if (cmdPcdmis != null)

@@ -106,11 +106,11 @@ namespace PcDmisDispatcher.ConstructedFeatures
         {
             if (!base.FromPcdmisCommand(cmd)) return false;
 
-            UserDefinedTheos = cmd.GetToggleValue[ENUM_FIELD_TYPES.FT_USER_DEF_THEOS] == 2;
+            UserDefinedTheos = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_USER_DEF_THEOS, 0) == 2;
 
             int i = 0;
             // Empty feature-line entries are dropped, so RefIds can end up shorter than count.
-            int count = cmd.GetDataTypeCount[ENUM_FIELD_TYPES.FT_FEATLINE];
+            int count = cmd.get_GetDataTypeCount(ENUM_FIELD_TYPES.FT_FEATLINE);
             RefIds.Clear();
 
             // Reading uses 1-based indexes, e.g. with count 3 the texts are read at 1, 2 and 3.

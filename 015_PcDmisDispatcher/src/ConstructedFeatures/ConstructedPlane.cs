@@ -204,47 +204,47 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // Translated plane
             if (Type == Enum.ConstructedPlaneTypeEnum.CONST_TRANSLATED_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_TRANSLATED);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_TRANSLATED, true);
 
             // Best fit A
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_BFRE_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_BESTFIT_A);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_BESTFIT_A, true);
 
             // Best fit B
             else if (Type == Enum.ConstructedPlaneTypeEnum.CONST_BF_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_BESTFIT_B);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_BESTFIT_B, true);
 
             // Reverse
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_REV_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_REV);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_REV, true);
 
             // Mid
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_MID_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_MID);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_MID, true);
 
             // Cast
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_CAST_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_PROJECT_POINT);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_PROJECT_POINT, true);
 
             // Offset
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_OFF_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_OFFSET);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_OFFSET, true);
 
             // Alignment
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_ALN_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_ALIGN);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_ALIGN, true);
 
             // Projected
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_PRTO_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_PERICULAR_REPLANE);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_PERICULAR_REPLANE, true);
 
             // Parallel
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_PLTO_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_PARALLEL_REPLANE);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_PARALLEL_REPLANE, true);
 
             // High point angle
             else if(Type == Enum.ConstructedPlaneTypeEnum.CONST_HIPNT_PLANE)
-                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_BY_THREE_POINTS);
+                cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_BY_THREE_POINTS, true);
 
             // Do common stuff
             if (cmdPcdmisPlane != null)

@@ -159,43 +159,43 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // Original point
             if (Type == Enum.ConstructedPointTypeEnum.CONST_ORIG_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_POINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_POINT, true);
             
             // Offset point
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_OFF_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_OFFSET_POINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_OFFSET_POINT, true);
             
             // Projected point
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_PROJ_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_PROJECT_POINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_PROJECT_POINT, true);
             
             // Midpoint
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_MID_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_MIDPOINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_MIDPOINT, true);
             
             // Drop
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_DROP_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_SHADOW_POINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_SHADOW_POINT, true);
             
             // Pierce
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_PIERCE_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_LINECUT_POINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_LINECUT_POINT, true);
             
             // Intersection
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_INT_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_FEATURE_POINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_FEATURE_POINT, true);
             
             // Cast
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_CAST_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_CAST_POINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_CAST_POINT, true);
             
             // Corner
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_CORNER_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_FEELPOINT);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_FEELPOINT, true);
             
             // Vector
             else if (Type == Enum.ConstructedPointTypeEnum.CONST_VECT_DIST_POINT)
-                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_VECTOR_DISTANCE);
+                cmdPcdmisPoint = partProgram.Commands.Add(OBTYPE.OBT_POINT_VECTOR_DISTANCE, true);
 
             // Do common stuff
             if (cmdPcdmisPoint != null)

@@ -90,7 +90,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // The command is always added unless disabled, and returned even when filling it
             // failed.
-            Command cmdPcdmisSet = partProgram.Commands.Add(OBTYPE.OBT_SET);
+            Command cmdPcdmisSet = partProgram.Commands.Add(OBTYPE.OBT_SET, true);
             ToPcdmisCommand(ref cmdPcdmisSet);
 
             // Return new command

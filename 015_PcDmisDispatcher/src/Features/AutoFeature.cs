@@ -5,6 +5,8 @@ using PcDmisDispatcher.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using OnOffEnum = PcDmisDispatcher.Enum.ONOFF;
+using MoveTypeEmunMapping = PcDmisDispatcher.Enum.MoveTypeEnum;
 
 namespace PcDmisDispatcher.Features
 {

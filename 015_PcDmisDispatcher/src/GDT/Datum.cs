@@ -40,7 +40,7 @@ namespace PcDmisDispatcher.GDT
                 this.id = cmd.GetText(ENUM_FIELD_TYPES.IDENT_FIELD, 0);
 
                 refIds.Clear();
-                int count = cmd.GetDataTypeCount(ENUM_FIELD_TYPES.FEAT_LIST_FIELD2);
+                int count = cmd.get_GetDataTypeCount(ENUM_FIELD_TYPES.FEAT_LIST_FIELD2);
                 for (int i = 0; i < count; i++)
                 {
                     // Feature list entries are read from index 1 up to count; empty entries are

@@ -519,7 +519,7 @@ namespace PcDmisDispatcher.GDT
                 cmd.PutTextEx(projectedToleranceZoneValue.ToString(), ENUM_FIELD_TYPES.TOLZONE, this.index + 1, this.content);
             }
 
-            // Rectangle writes code "0" and Cylinder code "1"; any other shape writes no per-unit
+            // Rectangle writes code "0" and Circular code "1"; any other shape writes no per-unit
             // values.
             if (this.flatnessPerUnitShape == ToleranceSegmentFlatnessPerUnitShape.Rectangle)
             {
@@ -528,7 +528,7 @@ namespace PcDmisDispatcher.GDT
                 cmd.PutTextEx(perUnitLength.ToString(), ENUM_FIELD_TYPES.HEIGHT, this.index + 1, this.content);
                 cmd.PutTextEx(perUnitWidth.ToString(), ENUM_FIELD_TYPES.WIDTH, this.index + 1, this.content);
             }
-            else if (this.flatnessPerUnitShape == ToleranceSegmentFlatnessPerUnitShape.Cylinder)
+            else if (this.flatnessPerUnitShape == ToleranceSegmentFlatnessPerUnitShape.Circular)
             {
                 string _flatnessPerUnitShapeCode = "1";
                 cmd.PutTextEx(_flatnessPerUnitShapeCode, ENUM_FIELD_TYPES.TOLAXIALITY, this.index + 1, this.content);

@@ -58,7 +58,7 @@ namespace PcDmisDispatcher.GDT
         {
             if (base.FromPcdmisCommand(cmd))
             {
-                this.dimensionalType = (LegacySizeDimensionalTypeEnum)cmd.GetToggleValue(ENUM_FIELD_TYPES.LINE_TYPE_FIELD, 0);
+                this.dimensionalType = (LegacySizeDimensionalTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.LINE_TYPE_FIELD, 0);
 
                 DimensionCmd dimCmd = cmd.DimensionCommand;
                 this.toOrFrom = (LegacySizeDimensionToOrFromEnum)dimCmd.Angle2DToFrom;

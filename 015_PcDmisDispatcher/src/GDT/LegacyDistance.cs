@@ -90,13 +90,13 @@ namespace PcDmisDispatcher.GDT
 
                     // The toggle value is cast straight to the enum, so the enum values must match
                     // the command's toggle indexes.
-                    dimensionalType = (LegacySizeDimensionalTypeEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.FT_TYPE, 0];
+                    dimensionalType = (LegacySizeDimensionalTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_TYPE, 0);
 
-                    int shortestVal = cmd.GetToggleValue[ENUM_FIELD_TYPES.FT_IF_SHORTEST, 0];
+                    int shortestVal = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_IF_SHORTEST, 0);
                     // Toggle index 2 means shortest; any other value means not shortest.
                     shortest = (shortestVal == 2 ? true : false);
 
-                    radiusType = (LegacyDimensionDistanceRadiusTypeEnum)cmd.GetToggleValue[ENUM_FIELD_TYPES.FT_RADIUS_TYPE, 0];
+                    radiusType = (LegacyDimensionDistanceRadiusTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_RADIUS_TYPE, 0);
 
                     return true;
                 }

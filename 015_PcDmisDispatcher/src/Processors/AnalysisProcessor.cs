@@ -204,9 +204,9 @@ namespace PcDmisDispatcher.Processors
                 if (tolerance is ASMEFeatureControlFrame)
                 {
                     ASMEFeatureControlFrame fcf = tolerance as ASMEFeatureControlFrame;
-                    // Frames with no symbol are not converted. ProcessFeatureControlFrame also
-                    // drops them, because the None symbol maps to no command type.
-                    if(fcf.Symbol != ToleranceSymbol.None)
+                    // Frames whose symbol maps to no command type are not converted.
+                    // ProcessFeatureControlFrame also drops them.
+                    if(fcf.Symbol.FromCruiserToleranceSymbolToPcDmisType() != ToleranceCommandSegmentType.Undefined)
                     fcf.ToInch();
                     continue;
                 }
@@ -214,7 +214,7 @@ namespace PcDmisDispatcher.Processors
                 if (tolerance is ASMECompositeFeatureControlFrame)
                 {
                     ASMECompositeFeatureControlFrame fcf = tolerance as ASMECompositeFeatureControlFrame;
-                    if (fcf.Symbol != ToleranceSymbol.None)
+                    if (fcf.Symbol.FromCruiserToleranceSymbolToPcDmisType() != ToleranceCommandSegmentType.Undefined)
                     fcf.ToInch();
                     continue;
                 }
@@ -487,7 +487,7 @@ namespace PcDmisDispatcher.Processors
             // produces nothing.
             var pcDmisToleranceType = fcf.Symbol.FromCruiserToleranceSymbolToPcDmisType();
 
-            if(pcDmisToleranceType == ToleranceCommandSegmentType.None)
+            if(pcDmisToleranceType == ToleranceCommandSegmentType.Undefined)
             {
                 return result;            
             }
@@ -572,7 +572,7 @@ namespace PcDmisDispatcher.Processors
             Element result = null;
             ToleranceCommandSegmentType pcDmisToleranceType = compFCF.Symbol.FromCruiserToleranceSymbolToPcDmisType();
 
-            if (pcDmisToleranceType == ToleranceCommandSegmentType.None)
+            if (pcDmisToleranceType == ToleranceCommandSegmentType.Undefined)
             {
                 return result;
             }
@@ -828,7 +828,7 @@ namespace PcDmisDispatcher.Processors
 
                 // The document's Outside sense is passed as Inside and everything else as Outside.
                 // The same mapping is repeated for every sized feature below.
-                InOutTypeEnum inOutType = circle.InOutSense == InOutSense.Outside ? InOutTypeEnum.Inside : InOutTypeEnum.Outside;
+                InOutTypeEnum inOutType = circle.InOutSense == InOutSense.Outside ? InOutTypeEnum.IN : InOutTypeEnum.OUT;
 
                 result = ConstructedFeaturesDispatcher.CreateConstructedCircle(ConstructedCircleTypeEnum.CONST_BFRE_CIRCLE,
                     circle.Position.X,
@@ -848,7 +848,7 @@ namespace PcDmisDispatcher.Processors
             {
                 Ellipse ellipse = theFeature.Feature as Ellipse;
 
-                InOutTypeEnum inOutType = ellipse.InOutSense == InOutSense.Outside ? InOutTypeEnum.Inside : InOutTypeEnum.Outside;
+                InOutTypeEnum inOutType = ellipse.InOutSense == InOutSense.Outside ? InOutTypeEnum.IN : InOutTypeEnum.OUT;
 
                 result = ConstructedFeaturesDispatcher.CreateConstructedEllipse(ConstructedEllipseTypeEnum.CONST_BFRE_ELLIPSE,
                     ellipse.Position.X,
@@ -872,7 +872,7 @@ namespace PcDmisDispatcher.Processors
             {
                 Cylinder cylinder = theFeature.Feature as Cylinder;
 
-                InOutTypeEnum inOutType = cylinder.InOutSense == InOutSense.Outside ? InOutTypeEnum.Inside : InOutTypeEnum.Outside;
+                InOutTypeEnum inOutType = cylinder.InOutSense == InOutSense.Outside ? InOutTypeEnum.IN : InOutTypeEnum.OUT;
 
                 result = ConstructedFeaturesDispatcher.CreateConstructedCylinder(ConstructedCylinderTypeEnum.CONST_BFRE_CYLINDER,
                     cylinder.Center.X,
@@ -893,7 +893,7 @@ namespace PcDmisDispatcher.Processors
             {
                 Sphere sphere = theFeature.Feature as Sphere;
 
-                InOutTypeEnum inOutType = sphere.InOutSense == InOutSense.Outside ? InOutTypeEnum.Inside : InOutTypeEnum.Outside;
+                InOutTypeEnum inOutType = sphere.InOutSense == InOutSense.Outside ? InOutTypeEnum.IN : InOutTypeEnum.OUT;
 
                 result = ConstructedFeaturesDispatcher.CreateConstructedSphere(ConstructedSphereTypeEnum.CONST_BFRE_SPHERE,
                     sphere.Position.X,
@@ -913,7 +913,7 @@ namespace PcDmisDispatcher.Processors
             {
                 Width width = theFeature.Feature as Width;
 
-                InOutTypeEnum inOutType = width.InOutSense == InOutSense.Outside ? InOutTypeEnum.Inside : InOutTypeEnum.Outside;
+                InOutTypeEnum inOutType = width.InOutSense == InOutSense.Outside ? InOutTypeEnum.IN : InOutTypeEnum.OUT;
 
                 // A width is built from the other features sharing its surfaces, not from measure
                 // points.
@@ -939,7 +939,7 @@ namespace PcDmisDispatcher.Processors
             {
                 Cone cone = theFeature.Feature as Cone;
 
-                InOutTypeEnum inOutType = cone.InOutSense == InOutSense.Outside ? InOutTypeEnum.Inside : InOutTypeEnum.Outside;
+                InOutTypeEnum inOutType = cone.InOutSense == InOutSense.Outside ? InOutTypeEnum.IN : InOutTypeEnum.OUT;
 
                 result = ConstructedFeaturesDispatcher.CreateConstructedCone(ConstructedConeTypeEnum.CONST_BFRE_CONE,
                     cone.Center.X,
@@ -1046,12 +1046,12 @@ namespace PcDmisDispatcher.Processors
 
             //If the feature control frame is of "Profile of Line" or "Profile of a Surface" or "Positional Tolerance" then
             //search for a size tolerance in the tolerance list with which the FCT depends
-            if( symbol == ToleranceSymbol.LineProfile    || 
-                symbol == ToleranceSymbol.SurfaceProfile ||
+            if( symbol == ToleranceSymbol.ProfileOfLine    || 
+                symbol == ToleranceSymbol.ProfileOfSurface ||
                 symbol == ToleranceSymbol.Position       ||
                 symbol == ToleranceSymbol.Concentricity  ||
-                symbol == ToleranceSymbol.Symmetric      ||
-                symbol == ToleranceSymbol.None           )
+                symbol == ToleranceSymbol.Symmetry       ||
+                symbol.FromCruiserToleranceSymbolToPcDmisType() == ToleranceCommandSegmentType.Undefined)
             {
                 // Get the FCT involved features
                 foreach (int featId in tolerancedFeatureIds)
@@ -1073,20 +1073,20 @@ namespace PcDmisDispatcher.Processors
             //apply size tolerance to the Datum section too in they are of MaterialCondition Types
 
             if (symbol == ToleranceSymbol.Position ||
-                symbol == ToleranceSymbol.SurfaceProfile ||
-                symbol == ToleranceSymbol.LineProfile ||
-                symbol == ToleranceSymbol.None ||
+                symbol == ToleranceSymbol.ProfileOfSurface ||
+                symbol == ToleranceSymbol.ProfileOfLine ||
+                symbol.FromCruiserToleranceSymbolToPcDmisType() == ToleranceCommandSegmentType.Undefined ||
                 symbol == ToleranceSymbol.Parallelism ||
                 symbol == ToleranceSymbol.Perpendicularity)
             {
                 //Evaluate if Datums are also MMC or LMC and associate size tolerance to the datum section
                 if (datumReferenceCells != null &&
-                    datumReferenceCells.Any(c => c.Modifier.GetValueOrDefault() != MaterialModifier.None)
+                    datumReferenceCells.Any(c => c.Modifier.GetValueOrDefault() != MaterialModifier.RMB)
                     )
                 {
                     foreach (var cell in datumReferenceCells)
                     {
-                        if(cell.Modifier.GetValueOrDefault() != MaterialModifier.None)
+                        if(cell.Modifier.GetValueOrDefault() != MaterialModifier.RMB)
                         {
                             foreach (var datumId in cell.DatumIds)
                             {

@@ -485,8 +485,8 @@ namespace PcDmisDispatcher.Scans
             ID = cmd.GetText(ENUM_FIELD_TYPES.FIELD_ID, 0); //String
             // Toggles use 1 for off and 2 for on, and every boolean toggle in this class is read
             // and written with that mapping.
-            ShowDetails = cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_8, 0) == 2; //1 Off, 2 On
-            DisplayHits = cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_16, 0) == 2; //1 Off, 2 On
+            ShowDetails = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_8, 0) == 2; //1 Off, 2 On
+            DisplayHits = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_16, 0) == 2; //1 Off, 2 On
             string method = cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_30, 1000001);
             // "Grid Scan" would not parse as an enum name, so it is matched here without regard to
             // case. Any other text goes through TryParse. If that parse fails, the method type
@@ -528,7 +528,7 @@ namespace PcDmisDispatcher.Scans
 
             // Toggle values are cast straight to enums here and for the boundary and in/out types,
             // so an index with no matching member is kept as an unnamed enum value.
-            BasicScnHitType = (BasicScnHitTypeEnum)cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_31, 1000005);
+            BasicScnHitType = (BasicScnHitTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_31, 1000005);
 
             if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_37, 1000002), out dummy))     //Increment
             {
@@ -540,14 +540,14 @@ namespace PcDmisDispatcher.Scans
                 Tolerance = dummy;
             }
 
-            AutoMove = (cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_3, 1000001) == 2);
+            AutoMove = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_3, 1000001) == 2);
             if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_25, 1000001), out dummy))   //Auto Move Distance
             {
                 AutoMoveDistance = dummy;
             }
 
-            ProbeCompensation = (cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_36, 1000001) == 2);
-            boundaryType = (BasicScnBoundaryTypeEnum)cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_65, 1000004);
+            ProbeCompensation = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_36, 1000001) == 2);
+            boundaryType = (BasicScnBoundaryTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_65, 1000004);
 
             // Each vector below is read into I, J and K from the Z, Y and X fields in that order,
             // and ToPcdmisCommand writes them back the same way, so a round trip keeps the values.
@@ -629,9 +629,9 @@ namespace PcDmisDispatcher.Scans
                 EndAngle = dummy;
             }
 
-            CCE = cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_19, 1000003) == 2;
+            CCE = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_19, 1000003) == 2;
 
-            InOutType = (BasicScnInOutTypeEnum)cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_5, 1000001);
+            InOutType = (BasicScnInOutTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_5, 1000001);
 
             if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_8, 1000001), out dummy))
             {
@@ -862,12 +862,12 @@ namespace PcDmisDispatcher.Scans
         private void modesFromPcdmis(PCDLRN.Command cmd)
         {
             BasicScnLearnModeConverter learnModeConverter = new BasicScnLearnModeConverter(this, cmd);
-            int index = cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_29, 1000003);
+            int index = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_29, 1000003);
 
             BasicScnLearnMode = learnModeConverter.fromPcdmisIndex(index);
 
             BasicScnFindNomsConverter fnConverter = new BasicScnFindNomsConverter(this);
-            index = cmd.GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_34, 1000006);
+            index = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_34, 1000006);
             BasicScnNomsMode = fnConverter.fromPcdmisIndex(index);
         }
 

@@ -1,28 +1,11 @@
-using System.Runtime.InteropServices;
-using System.Text;
-
 namespace PcDmisDispatcher.SharedUtilities
 {
     /// <summary>
     /// Builds folder paths for the shared documents folder and the shared application data folder,
-    /// with a Company\Product suffix, through the shell folder API.
+    /// with a Company\Product suffix, through Environment.GetFolderPath.
     /// </summary>
     public class GarrolorPath
     {
-        private const int CSIDL_PERSONAL = 0x0005;      // My Documents
-        private const int CSIDL_COMMON_DOCUMENTS = 0x002e;
-        private const int CSIDL_COMMON_APPDATA = 0x0023;
-        private const int CSIDL_LOCAL_APPDATA = 0x001c;         // Localappdata
-        /// <summary>
-        /// When this is ORed into the folder id, the shell creates the folder if it does not exist
-        /// yet.
-        /// </summary>
-        private const int CSIDL_FLAG_CREATE = 0x8000;
-
-        [DllImport("shell32.dll")]
-        private static extern int SHGetFolderPath(int hwndOwner, int nFolder, int hToken, short dwFlags, System.Text.StringBuilder szpath);
-        
-
         /// <summary>
         /// Garrolor Company Folder Name
         /// </summary>
@@ -45,11 +28,9 @@ namespace PcDmisDispatcher.SharedUtilities
         /// <returns>Configuration folder path</returns>
         public static string GetSystemVisibleDataPath()
         {
-            // The buffer is 256 characters, which is within MAX_PATH (260). The result code of
-            // SHGetFolderPath is ignored, so if the call fails an empty string is returned.
-            System.Text.StringBuilder szPath = new System.Text.StringBuilder(256);
-            SHGetFolderPath(0, CSIDL_COMMON_DOCUMENTS | CSIDL_FLAG_CREATE, 0, 0, szPath);
-            return szPath.ToString();
+            // The folder is created if it does not exist yet. Where the system has no such folder
+            // an empty string is returned.
+            return System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonDocuments, System.Environment.SpecialFolderOption.Create);
         }
 
         /// <summary>
@@ -67,9 +48,7 @@ namespace PcDmisDispatcher.SharedUtilities
         /// <returns>Configuration folder path</returns>
         public static string GetSystemHiddenDataPath()
         {
-            System.Text.StringBuilder szPath = new System.Text.StringBuilder(256);
-            SHGetFolderPath(0, CSIDL_COMMON_APPDATA | CSIDL_FLAG_CREATE, 0, 0, szPath);
-            return szPath.ToString();
+            return System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData, System.Environment.SpecialFolderOption.Create);
         }
 
         /// <summary>

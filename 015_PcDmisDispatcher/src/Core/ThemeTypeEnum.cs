@@ -1,0 +1,8 @@
+namespace CruiserToPcDMis.Core
+{
+    public enum ThemeTypeEnum
+    {
+        LIGHT,
+        DARK
+    }
+}
