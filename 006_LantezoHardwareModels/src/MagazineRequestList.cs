@@ -1,5 +1,4 @@
 using lanrefen.vm.v1_0_0;
-using AOS.Data;
 
 namespace Lantezo.Hardware.Models
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using NexusPlatform.SdcSchema.lanrefen.generated;
+using ISdc__Ref = lanrefen.generated.SdcRef;
 
 namespace Lantezo.Hardware.Models;
 

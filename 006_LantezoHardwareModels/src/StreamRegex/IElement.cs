@@ -4,6 +4,8 @@ namespace Lantezo.Hardware.Models.StreamRegex
     /// An enum to be returned from a check
     /// of whether an element (or the entire regular expression) matches
     /// a byte
+    /// MatchStillPossible means the buffer ran out before a decision, so the caller should wait for
+    /// more bytes and match again from the start.
     /// </summary>
     public enum MatchType
     {
@@ -57,9 +59,9 @@ namespace Lantezo.Hardware.Models.StreamRegex
         /// <param name="bytes">This is a StreamBuffer which means when we check the length
         /// we know we have a complete match or there are no matches. This is important
         /// as we can have matches that are subsets of other matches!</param>
-        /// <param name="bytesIndex"></param>
+        /// <param name="bytesIndex">Matching starts here</param>
         /// <param name="captures"></param>
-        /// <param name="matchBytes"></param>
+        /// <param name="matchBytes">The length consumed; only meaningful on MatchFound</param>
         /// <returns></returns>
         public MatchType Match(StreamBuffer bytes, int bytesIndex, List<byte[]> captures, out int matchBytes);
 

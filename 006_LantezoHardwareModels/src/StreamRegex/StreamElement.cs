@@ -135,34 +135,6 @@ namespace Lantezo.Hardware.Models.StreamRegex
         }
     }
 
-    /// <summary>
-    /// MatchStillPossible means the buffer ran out before a decision, so the caller should wait for
-    /// more bytes and match again from the start.
-    /// </summary>
-    public enum MatchType
-    {
-        MatchFound,
-        MatchNotPossible,
-        MatchStillPossible
-    }
-    public enum RepeatType
-    {
-        Once,
-        OneOrMore,
-        ZeroOrOne,
-        ZeroOrMore
-    }
-
-    public interface IElement
-    {
-        /// <summary>
-        /// Matches starting at bytesIndex; matchBytes is the length consumed and is only meaningful
-        /// on MatchFound.
-        /// </summary>
-        MatchType Match(StreamBuffer bytes, int bytesIndex, List<byte[]> captures, out int matchBytes);
-        Task<IElement> Evaluate(Func<byte[],Task<byte[]>> eval);
-    }
-
     public abstract class Element : IElement
     {
         public RepeatType RepeatType { get; set; }
@@ -474,7 +446,7 @@ namespace Lantezo.Hardware.Models.StreamRegex
             {
                 case "0123456789":
                     return (Capture ? "(" : "") + "\\d" + (Capture ? ")" : "") + AsString(RepeatType);
-                case "\t ":
+                case "\\t ":
                     return (Capture ? "(" : "") + "\\s" + (Capture ? ")" : "") + AsString(RepeatType);
                 case "\\t !\"#$%&'()*+,-./0123456789:;<=>?@ABCDEFGHIJKLMNOPQRSTUVWXYZ[\\]^_`abcdefghijklmnopqrstuvwxyz{|}~":
                     return (Capture ? "(" : "") + "\\a" + (Capture ? ")" : "") + AsString(RepeatType);

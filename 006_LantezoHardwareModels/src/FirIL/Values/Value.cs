@@ -1,12 +1,10 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using AMShared.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using Lantezo.Hardware.Models.FirIL.Steps;
-using Lantezo.Schema.V1012;
 
 namespace Lantezo.Hardware.Models.FirIL.Values
 {
