@@ -156,6 +156,45 @@ namespace PCDLRN
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern void IJK(double I, double J, double K);
+        /// <summary>
+        /// Properties of the default interface, with the same DispIds as there.
+        /// </summary>
+        [DispId(9)]
+        public virtual extern double X
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(10)]
+        public virtual extern double Y
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(11)]
+        public virtual extern double Z
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(12)]
+        public virtual extern double I
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(13)]
+        public virtual extern double J
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(14)]
+        public virtual extern double K
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 
     [ComImport]

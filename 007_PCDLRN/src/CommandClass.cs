@@ -47,9 +47,9 @@ namespace PCDLRN
         public virtual extern void Mark();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4f)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string GetText(ENUM_FIELD_TYPES DataType, int TypeIndex);
+        public virtual extern string GetText(ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         [DispId(80), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern bool PutText([MarshalAs(UnmanagedType.BStr)] string NewVal, ENUM_FIELD_TYPES DataType, int TypeIndex);
+        public virtual extern bool PutText([MarshalAs(UnmanagedType.BStr)] string NewVal, ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         [DispId(0x51), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ReDraw();
         /// <summary>
@@ -77,7 +77,7 @@ namespace PCDLRN
         [DispId(0x5b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool SetBothArms();
         [DispId(0x5d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern bool SetToggleString(int ToggleIndex, ENUM_FIELD_TYPES DataType, int TypeIndex);
+        public virtual extern bool SetToggleString(int ToggleIndex, ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         [DispId(0x5f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Variable OptimizedSolveExpression([MarshalAs(UnmanagedType.BStr)] string Expression);
@@ -109,7 +109,7 @@ namespace PCDLRN
         [DispId(0x67), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool get_HasField(ENUM_FIELD_TYPES DataType, int TypeIndex);
         [DispId(0x68), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern int get_GetToggleValue(ENUM_FIELD_TYPES DataType, int TypeIndex);
+        public virtual extern int get_GetToggleValue(ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         /// <summary>
         /// Gives how many entries of this field type the step holds; use it as the upper bound when
         /// looping over TypeIndex values.
@@ -193,5 +193,78 @@ namespace PCDLRN
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x94)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Command GetPrev();
+        /// <summary>
+        /// Properties of the default interface, with the same DispIds as there.
+        /// </summary>
+        [DispId(149)]
+        public virtual extern OBTYPE Type
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(150)]
+        public virtual extern string ID
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(151)]
+        public virtual extern Commands Parent
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(152)]
+        public virtual extern FeatCmd FeatureCommand
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(153)]
+        public virtual extern DimensionCmd DimensionCommand
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(154)]
+        public virtual extern BasicScan BasicScanCommand
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(155)]
+        public virtual extern bool IsMeasuredFeature
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(156)]
+        public virtual extern bool IsAlignment
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(157)]
+        public virtual extern bool IsDimension
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(158)]
+        public virtual extern bool Marked
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
     }
 }

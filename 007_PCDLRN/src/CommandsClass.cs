@@ -75,5 +75,35 @@ namespace PCDLRN
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Command _Item([MarshalAs(UnmanagedType.Struct)] object NameorNum);
+        /// <summary>
+        /// Properties of the default interface, with the same DispIds as there.
+        /// </summary>
+        [DispId(23)]
+        public virtual extern int Count
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(24)]
+        public virtual extern Command LastCommand
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(25)]
+        public virtual extern PartProgram Parent
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(26)]
+        public virtual extern Command CurrentAlignment
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 }

@@ -107,5 +107,16 @@ namespace PCDLRN
         [DispId(39)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void createPathLines([MarshalAs(UnmanagedType.Interface)] Command StartCommand, [MarshalAs(UnmanagedType.Interface)] Command endCommand);
+        /// <summary>
+        /// Properties of the default interface, with the same DispIds as there.
+        /// </summary>
+        [DispId(40)]
+        public virtual extern bool Visible
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
     }
 }

@@ -53,7 +53,7 @@ namespace PCDLRN
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(65)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern PointData GetHit(int index, FHITDATA_TYPES DataType, FDATA_DATASET MeasOrTheo, FDATA_COORDSYS CoordSystem, [MarshalAs(UnmanagedType.BStr)] string Alignment, ENUM_PLANE_TYPE Workplane);
+        public virtual extern PointData GetHit(int index, FHITDATA_TYPES DataType, FDATA_DATASET MeasOrTheo, FDATA_COORDSYS CoordSystem, [MarshalAs(UnmanagedType.BStr)] string Alignment = "", ENUM_PLANE_TYPE Workplane = ENUM_PLANE_TYPE.PLANE_TOP);
         
         /// <summary>
         /// I, J and K are ref outputs; they keep whatever the caller passed in when the call
@@ -134,5 +134,14 @@ namespace PCDLRN
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(103)]
         public virtual extern int AddInputFeatures([MarshalAs(UnmanagedType.Struct)] object IDs);
+        /// <summary>
+        /// Properties of the default interface, with the same DispIds as there.
+        /// </summary>
+        [DispId(104)]
+        public virtual extern int NumHits
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }

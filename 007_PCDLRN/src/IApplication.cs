@@ -173,5 +173,29 @@ namespace PCDLRN
         string GetLanguageDescription(Enum_Language_Type languageID);
         [DispId(0x66), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ReadSettings([MarshalAs(UnmanagedType.BStr)] string FileName);
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [DispId(103)]
+        PartProgram ActivePartProgram { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(104)]
+        PartPrograms PartPrograms { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(105)]
+        bool Visible { get; set; }
+        [DispId(106)]
+        bool UserExit { get; set; }
+        [DispId(107)]
+        string StatusBar { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(108)]
+        string Path { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(109)]
+        int MajorVersion { get; }
+        [DispId(110)]
+        int MinorVersion { get; }
+        [DispId(111)]
+        string CurrentUserDirectory { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(112)]
+        Enum_Language_Type CurrentLanguage { get; }
     }
 }

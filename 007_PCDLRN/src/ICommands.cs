@@ -112,5 +112,17 @@ namespace PCDLRN
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Command _Item([MarshalAs(UnmanagedType.Struct)] object NameorNum);
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [DispId(23)]
+        int Count { get; }
+        [DispId(24)]
+        Command LastCommand { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(25)]
+        PartProgram Parent { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(26)]
+        Command CurrentAlignment { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

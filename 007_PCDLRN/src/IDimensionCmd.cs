@@ -31,5 +31,47 @@ namespace PCDLRN
         [DispId(47)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Command GetReferencedFeature(int Num);
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [DispId(48)]
+        string ID { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(49)]
+        string Feat1 { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(50)]
+        string Feat2 { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(51)]
+        string Feat3 { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(52)]
+        double NOMINAL { get; }
+        [DispId(53)]
+        double Plus { get; }
+        [DispId(54)]
+        double Minus { get; }
+        [DispId(55)]
+        double Measured { get; }
+        [DispId(56)]
+        double Max { get; }
+        [DispId(57)]
+        double Min { get; }
+        [DispId(58)]
+        double Deviation { get; }
+        [DispId(59)]
+        double OutTol { get; }
+        [DispId(60)]
+        UNITTYPE Units { get; }
+        [DispId(61)]
+        ENUM_DIM_OUTPUTTYPE OutputMode { get; }
+        [DispId(62)]
+        bool TextualAnalysis { get; }
+        [DispId(63)]
+        bool GraphicalAnalysis { get; }
+        [DispId(64)]
+        double ArrowMultiplier { get; }
+        [DispId(65)]
+        int Angle2DToFrom { get; set; }
+        [DispId(66)]
+        int Angle2DSupplemental { get; set; }
     }
 }

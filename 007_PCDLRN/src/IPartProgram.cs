@@ -437,5 +437,19 @@ namespace PCDLRN {
         [DispId(148)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool ExecuteByDynamicInspection(bool markAlignment, bool markManualAlignmentFeature, int Mode);
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [DispId(149)]
+        Commands Commands { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(150)]
+        EditWindow EditWindow { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(151)]
+        UNITTYPE Units { get; }
+        [DispId(152)]
+        GDTTYPE GDTStandard { get; }
+        [DispId(153)]
+        int ProgramVersionSchema { get; }
     }
 }

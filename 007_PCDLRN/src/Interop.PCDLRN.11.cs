@@ -203,6 +203,22 @@ namespace PCDLRN
         void XYZ(double X, double Y, double Z);
         [MethodImpl(MethodImplOptions.InternalCall), PreserveSig, DispId(8)]
         void IJK(double I, double J, double K);
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [DispId(9)]
+        double X { get; }
+        [DispId(10)]
+        double Y { get; }
+        [DispId(11)]
+        double Z { get; }
+        [DispId(12)]
+        double I { get; }
+        [DispId(13)]
+        double J { get; }
+        [DispId(14)]
+        double K { get; }
     }
     [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("FCCF1AC4-FA24-11D1-94DC-0060084043B5")]
     public interface IProbe

@@ -245,5 +245,16 @@ namespace PCDLRN {
         public virtual extern bool GetHitTValue(int index, ref double T);
         [DispId(44), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), PreserveSig]
         public virtual extern bool GenerateScan();
+        /// <summary>
+        /// Properties of the default interface, with the same DispIds as there.
+        /// </summary>
+        [DispId(45)]
+        public virtual extern BSCANOPMODE_ENUM OperationMode
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
     }
 }

@@ -241,6 +241,12 @@ namespace PCDLRN {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(44)]
         bool GenerateScan();
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(45)]
+        BSCANOPMODE_ENUM OperationMode { get; set; }
     }
 
     /// <summary>

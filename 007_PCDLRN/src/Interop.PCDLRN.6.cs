@@ -70,11 +70,11 @@ namespace PCDLRN {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(79)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        string GetText(PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex);
+        string GetText(PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(80)]
-        bool PutText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string NewVal, PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex);
+        bool PutText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string NewVal, PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(81)]
@@ -122,7 +122,7 @@ namespace PCDLRN {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(93)]
-        bool SetToggleString(int ToggleIndex, PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex);
+        bool SetToggleString(int ToggleIndex, PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         
         /// <summary>
         /// The Optimized variants keep the signatures of SolveExpression and SetExpression and take
@@ -175,7 +175,7 @@ namespace PCDLRN {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(104)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        int get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex);
+        int get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES DataType, int TypeIndex = 0);
         
         /// <summary>
         /// The count returned for a field type is the number of TypeIndex values a caller can walk
@@ -341,5 +341,29 @@ namespace PCDLRN {
         [System.Runtime.InteropServices.DispIdAttribute(148)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         PCDLRN.Command GetPrev();
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(149)]
+        OBTYPE Type { get; }
+        [System.Runtime.InteropServices.DispId(150)]
+        string ID { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        [System.Runtime.InteropServices.DispId(151)]
+        Commands Parent { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispId(152)]
+        FeatCmd FeatureCommand { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispId(153)]
+        DimensionCmd DimensionCommand { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispId(154)]
+        BasicScan BasicScanCommand { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispId(155)]
+        bool IsMeasuredFeature { get; }
+        [System.Runtime.InteropServices.DispId(156)]
+        bool IsAlignment { get; }
+        [System.Runtime.InteropServices.DispId(157)]
+        bool IsDimension { get; }
+        [System.Runtime.InteropServices.DispId(158)]
+        bool Marked { get; set; }
     }
 }

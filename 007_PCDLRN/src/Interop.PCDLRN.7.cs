@@ -63,6 +63,12 @@ namespace PCDLRN
         void selectCommands([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PCDLRN.Command StartCommand, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PCDLRN.Command endCommand);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall),  System.Runtime.InteropServices.DispId(39)]
         void createPathLines([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PCDLRN.Command StartCommand, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PCDLRN.Command endCommand);
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(40)]
+        bool Visible { get; set; }
     }
 
     /// <summary>
@@ -154,7 +160,7 @@ namespace PCDLRN
         string GetInputID(int index);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall),  System.Runtime.InteropServices.DispId(65)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        PCDLRN.PointData GetHit(int index, PCDLRN.FHITDATA_TYPES DataType, PCDLRN.FDATA_DATASET MeasOrTheo, PCDLRN.FDATA_COORDSYS CoordSystem, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Alignment, PCDLRN.ENUM_PLANE_TYPE Workplane);
+        PCDLRN.PointData GetHit(int index, PCDLRN.FHITDATA_TYPES DataType, PCDLRN.FDATA_DATASET MeasOrTheo, PCDLRN.FDATA_COORDSYS CoordSystem, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Alignment = "", PCDLRN.ENUM_PLANE_TYPE Workplane = PCDLRN.ENUM_PLANE_TYPE.PLANE_TOP);
         /// <summary>
         /// I, J and K are written back through ref. The caller must supply initialised variables,
         /// and should trust them only when the call returns true.
@@ -235,5 +241,11 @@ namespace PCDLRN
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall),  System.Runtime.InteropServices.DispId(103)]
         int AddInputFeatures([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object IDs);
+        /// <summary>
+        /// Properties the dispatcher reads and writes. Their DispIds are this interop's own, numbered
+        /// on from the highest DispId of the methods: the server's numbers for them are not known here.
+        /// </summary>
+        [System.Runtime.InteropServices.DispId(104)]
+        int NumHits { get; }
     }
 }

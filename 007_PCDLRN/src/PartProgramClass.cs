@@ -287,5 +287,40 @@ namespace PCDLRN
         /// </summary>
         [DispId(0x94), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool ExecuteByDynamicInspection(bool markAlignment, bool markManualAlignmentFeature, int Mode);
+        /// <summary>
+        /// Properties of the default interface, with the same DispIds as there.
+        /// </summary>
+        [DispId(149)]
+        public virtual extern Commands Commands
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(150)]
+        public virtual extern EditWindow EditWindow
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(151)]
+        public virtual extern UNITTYPE Units
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(152)]
+        public virtual extern GDTTYPE GDTStandard
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(153)]
+        public virtual extern int ProgramVersionSchema
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }
