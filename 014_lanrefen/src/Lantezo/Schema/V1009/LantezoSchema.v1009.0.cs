@@ -155,7 +155,7 @@ namespace Lantezo.Schema.V1009
 
 		/// <summary>
 		/// This walks the base-type chain, so any type deriving from a type in a "lanrefen."
-		/// namespace is handled here; arrays are always excluded.
+		/// namespace is handled here; arrays and enums are always excluded (enums are written as strings).
 		/// </summary>
 		public override bool CanConvert(Type objectType)
 		{
@@ -163,7 +163,7 @@ namespace Lantezo.Schema.V1009
 			var namespace_ = t.Namespace;
 			while (namespace_ is not null)
 			{
-				if (namespace_.StartsWith("lanrefen.") && !t.IsArray)
+				if (namespace_.StartsWith("lanrefen.") && !t.IsArray && !t.IsEnum)
 				{
 					return true;
 				}
