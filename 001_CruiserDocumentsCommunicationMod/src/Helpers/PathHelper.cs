@@ -17,7 +17,8 @@ namespace Cruiser.Documents.Communication.Models.Helpers
     public class PathHelper
     {
         /// <summary>
-        /// Builds one anchored alternation, e.g. Path|Identifier gives "^(path)|(id:guid)$".
+        /// Builds one anchored alternation, e.g. Path|Identifier gives "^((path)|(id:guid))$", so
+        /// each kind must match the whole text.
         /// </summary>
         public static string GetPathRegex(PathType typesToMatch =
             PathType.Path | PathType.Identifier | PathType.Revision) {
@@ -38,7 +39,7 @@ namespace Cruiser.Documents.Communication.Models.Helpers
                 template +=
                     "(rev:[0-9A-Fa-f]{8}-([0-9A-Fa-f]{4}-){3}[0-9A-Fa-f]{12}_[0-9A-Fa-f]{8}-([0-9A-Fa-f]{4}-){3}[0-9A-Fa-f]{12})";
             }
-            return template + "$";
+            return "^(" + template.Substring(1) + ")$";
         }
 
         public static bool IsValidPath(string pathSpecifier, PathType typesToMatch =
