@@ -179,7 +179,7 @@ public class LanrefenTests
     public void MetILDocument_ReadsOneInstructionOfEachKindIntoItsClass()
     {
         const string json = @"{""instructions"":[
-            {""discriminator"":""MeasurePoint"",""toolEndIndex"":1,""additionalParameters"":{""touchSpeed"":""2.5""},
+            {""discriminator"":""MeasurePoint"",""guid"":""0f8fad5b-d9cb-469f-a165-70867728950e"",""toolEndIndex"":1,""additionalParameters"":{""touchSpeed"":""2.5""},
              ""nominalSurfacePoint"":{""location"":[1,2,3],""normal"":{""data"":[0,0,1]}}},
             {""discriminator"":""MoveAbsolute"",""toolEndIndex"":0,""destination"":[10,20,30],""specifiedJointPositions"":{""A"":90,""B"":-45}},
             {""discriminator"":""MoveToSafePosition""},
@@ -189,6 +189,7 @@ public class LanrefenTests
 
         var measure = Assert.IsType<MeasurePoint>(instructions[0]);
         Assert.Equal((1u, 3.0, 1.0, "2.5"), (measure.ToolEndIndex, measure.NominalSurfacePoint.Location.Z, measure.NominalSurfacePoint.Normal.Z, measure.AdditionalParameters["touchSpeed"]));
+        Assert.Equal(new System.Guid("0f8fad5b-d9cb-469f-a165-70867728950e"), measure.Guid);
         var move = Assert.IsType<MoveAbsolute>(instructions[1]);
         Assert.Equal((20.0, -45.0), (move.Destination.Y, move.SpecifiedJointPositions["B"]));
         Assert.IsType<MoveToSafePosition>(instructions[2]);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
@@ -11,6 +12,11 @@ namespace Lantezo.Schema.V1009.MetILInstructions
     [JsonConverter(typeof(PolymorphicJsonConverter<MetILInstruction>))]
     public class MetILInstruction
     {
+        /// <summary>
+        /// Identifies the instruction; the document's links and probe assignments name it.
+        /// </summary>
+        public Guid Guid { get; set; }
+
         /// <summary>
         /// Each value is the JSON text of the parameter, so a string value keeps its quotes.
         /// </summary>
