@@ -86,9 +86,9 @@ namespace PcDmisDispatcher
       // Laid out as four columns of three: the offset first, then the three matrix columns. The
       // second column's last entry reads matrix[3] rather than matrix[2], so the result follows
       // that order exactly.
-      double[] columnwiseMatrix = { offset[0], matrix[0], matrix[3], matrix[6],
-                                        offset[1], matrix[1], matrix[4], matrix[7],
-                                        offset[2], matrix[3], matrix[5], matrix[8]};
+      double[] columnwiseMatrix = { offset.X, matrix[0], matrix[3], matrix[6],
+                                        offset.Y, matrix[1], matrix[4], matrix[7],
+                                        offset.Z, matrix[3], matrix[5], matrix[8]};
 
       // A failed matrix parse returns null and the indexing above throws before this comparison is
       // reached.

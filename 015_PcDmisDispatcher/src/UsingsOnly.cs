@@ -26,3 +26,5 @@ namespace PcDmisCADData { }
 namespace Core.Utility { }
 namespace CharacteristicProperties { }
 namespace SharedUtilities { }
+namespace Cruiser.Metrology.Models.Analysis.PmiAnnotations { }
+namespace Cruiser.Metrology.Models.Analysis.DataContactDevices { }

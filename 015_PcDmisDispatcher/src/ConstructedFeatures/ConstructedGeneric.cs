@@ -3,6 +3,7 @@ using PCDLRN;
 using PcDmisDispatcher.Enum;
 using PcDmisDispatcher.Features;
 using PcDmisDispatcher.Interfaces;
+using IPoint = PcDmisDispatcher.Interfaces.IPoint;
 
 namespace PcDmisDispatcher.ConstructedFeatures
 {

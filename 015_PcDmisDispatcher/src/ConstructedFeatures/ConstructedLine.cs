@@ -8,6 +8,7 @@ using PcDmisDispatcher.ConstructedMethods;
 using PcDmisDispatcher.Enum;
 using PcDmisDispatcher.Features;
 using PcDmisDispatcher.Interfaces;
+using IPoint = PcDmisDispatcher.Interfaces.IPoint;
 using System.Linq;
 
 namespace PcDmisDispatcher.ConstructedFeatures

@@ -6,6 +6,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
     using PcDmisDispatcher.Enum;
     using PcDmisDispatcher.Features;
     using PcDmisDispatcher.Interfaces;
+    using IPoint = PcDmisDispatcher.Interfaces.IPoint;
     using ICmd = PCDLRN;
 
 

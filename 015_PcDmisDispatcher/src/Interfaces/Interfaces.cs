@@ -18,6 +18,7 @@ namespace PcDmisDispatcher.Interfaces
     {
         IPoint Point { get; set; }
         IVector Vector { get; set; }
+        object Clone();
     }
 
     public interface IHitPoint

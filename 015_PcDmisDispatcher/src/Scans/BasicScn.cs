@@ -1,6 +1,7 @@
 using PcDmisDispatcher.Enum;
 using PcDmisDispatcher.Features;
 using PcDmisDispatcher.Interfaces;
+using IPoint = PcDmisDispatcher.Interfaces.IPoint;
 using PcDmisDispatcher.Scan;
 using PCDLRN;
 using System;

@@ -1,5 +1,6 @@
 using PcDmisDispatcher.Enum;
 using PcDmisDispatcher.Interfaces;
+using IPoint = PcDmisDispatcher.Interfaces.IPoint;
 using PcDmisDispatcher.SharedFunctions;
 using PcDmisDispatcher.SharedFunctions.Extensions;
 using PCDLRN;

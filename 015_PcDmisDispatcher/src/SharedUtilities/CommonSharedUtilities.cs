@@ -1,4 +1,5 @@
 using CruiserToPcDMis.Core;
+using ApplicationSettings = CruiserToPcDMis.Core.ApplicationSettings;
 using PcDmisDispatcher.Enum;
 using System;
 using System.IO;

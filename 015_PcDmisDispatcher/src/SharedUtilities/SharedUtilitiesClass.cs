@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using CruiserToPcDMis.Core;
+using ApplicationSettings = CruiserToPcDMis.Core.ApplicationSettings;
 using PCDLRN;
 
 namespace PcDmisDispatcher.SharedUtilities
