@@ -28,7 +28,7 @@ namespace PcDmisDispatcher
             {
                 dispatcher.InitProbe(ConverterFromJson.ConvertToMetilObject(metilJson)?.RuntimeEstimates.Probes.FirstOrDefault()?.Name);
                 dispatcher.InitializePcDmisPartProgram(partProgram, false);
-                var imported = dispatcher.ImportFromFile(partProgram, metilJson, analysisJson);
+                var imported = dispatcher.ImportFromFile(Path.GetFileName(partProgram), metilJson, analysisJson);
                 dispatcher.SaveAndQuitPartProgram();
                 Console.WriteLine(imported ? "Imported into " + partProgram : "Import failed; see the trace file in " + Path.GetDirectoryName(partProgram));
                 return imported ? 0 : 1;

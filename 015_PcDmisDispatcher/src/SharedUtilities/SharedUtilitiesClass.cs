@@ -87,8 +87,14 @@ namespace PcDmisDispatcher.SharedUtilities
         //Use this function to get an instance of the PCDmis APP.
         //If a PCDLRN is already open, we will return the correct Instance.
 
+        // Where there is no COM (not Windows), the host stand-in runs in this process instead.
+        private static readonly bool comAvailable = Environment.OSVersion.Platform == PlatformID.Win32NT;
+
         public Application GetPCDApp()
         {
+            if (!comAvailable)
+                return PcDmisHost.HostApplication.Running?.Proxy;
+
             // Returns null when no process whose name contains "PCDLRN" is running, so this never
             // launches the program itself; it only attaches to a running one.
             Application thisApp = null;
@@ -239,6 +245,9 @@ namespace PcDmisDispatcher.SharedUtilities
 
         public Application StartPCDMIS(bool bUsePath = true, OpeningMode openingMode = OpeningMode.OFFLINE)
         {
+            if (!comAvailable)
+                return PcDmisHost.HostApplication.Start();
+
             Application objApp = null;
 
             if (bUsePath)
