@@ -78,10 +78,10 @@ namespace PcDmisDispatcher
 
     private static bool getInstructionProperties(MetILInstruction instruction)
     {
-      // Offset is JSON text, but the matrix value is read as a sequence of items, so the two
-      // parameters have different formats.
+      // Both parameters are JSON text: the offset an object with X, Y and Z, the matrix an array
+      // of nine numbers, row after row.
       Point3 offset = JsonConvert.DeserializeObject<Point3>(instruction.AdditionalParameters["Offset"]);
-      List<double> matrix = GetMatrixFromObject(instruction.AdditionalParameters["RowMajorValues"]);
+      List<double> matrix = GetMatrixFromObject(JsonConvert.DeserializeObject(instruction.AdditionalParameters["RowMajorValues"]));
 
       // Laid out as four columns of three: the offset first, then the three matrix columns. The
       // second column's last entry reads matrix[3] rather than matrix[2], so the result follows
