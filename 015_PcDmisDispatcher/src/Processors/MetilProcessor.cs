@@ -32,8 +32,8 @@ namespace PcDmisDispatcher.Processors
     /// </summary>
     public class MetilProcessor
     {
-        public const string CommentKey = "comment";
-        public const string EntryPointNameKey = "EntryPointName";
+        private const string CommentKey = "comment";
+        private const string EntryPointNameKey = "EntryPointName";
 
         private Dictionary<Element, List<Element>> dependencies = new();
         private Dictionary<string, Element> elementsByInstructionId = new();
