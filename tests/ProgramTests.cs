@@ -110,6 +110,27 @@ public class ProgramTests : IDisposable
     }
 
     [Fact]
+    public void AsSoonAsPossible_PutsTheAnalysisCommandsRightAfterWhatTheyReferTo()
+    {
+        CruiserToPcDMis.Core.ApplicationSettings.ClientAsSoonAsPossible = true;
+        try
+        {
+            using (var dispatcher = StartWithPartProgram("asap.prg"))
+            {
+                Assert.True(dispatcher.ImportFromFile("asap.prg", File.ReadAllText(MetilPath), File.ReadAllText(AnalysisPath)));
+                dispatcher.SaveAndQuitPartProgram();
+            }
+        }
+        finally
+        {
+            CruiserToPcDMis.Core.ApplicationSettings.ClientAsSoonAsPossible = false;
+        }
+
+        AssertInOrder(File.ReadAllLines(Path.Combine(dir, "asap.prg")), "FLD_X[0]=50 FLD_Y[0]=90", "OBT_PLANE_BESTFIT_A", "TOLTYPE[0]=FLATNESS",
+            "DATDEF_COMMAND", "FLD_X[0]=48 FLD_Y[0]=46.5359", "CONST_BFRE_CIRCLE", "TOLTYPE[0]=POSITION", "DCCMEAS ", "SIMULTANEOUS_TOLERANCE_COMMAND");
+    }
+
+    [Fact]
     public void GDTStandardOtherThanASME_InAUnifiedRoutine_IsWhatLeadsToTheWarning()
     {
         using (var dispatcher = StartWithPartProgram("iso.prg"))

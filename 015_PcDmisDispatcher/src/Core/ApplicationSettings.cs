@@ -3,11 +3,25 @@ using System.IO;
 namespace CruiserToPcDMis.Core
 {
     /// <summary>
-    /// Settings of the converter, held in memory for the run. WriteApplicationInfo keeps them in a
-    /// plain Name=Value file under the user's local application data.
+    /// Settings of the converter, read at start from a plain Name=Value file under the user's local
+    /// application data; WriteApplicationInfo keeps them there.
     /// </summary>
     public static class ApplicationSettings
     {
+        static ApplicationSettings()
+        {
+            if (!File.Exists(ApplicationInfoFile))
+                return;
+            var values = File.ReadAllLines(ApplicationInfoFile).Select(line => line.Split(new[] { '=' }, 2)).Where(pair => pair.Length == 2)
+                .ToDictionary(pair => pair[0], pair => pair[1]);
+            ClientAsSoonAsPossible = values.TryGetValue(nameof(ClientAsSoonAsPossible), out var value) && bool.Parse(value);
+            ClientAutoClose = values.TryGetValue(nameof(ClientAutoClose), out value) && bool.Parse(value);
+            values.TryGetValue(nameof(PcDmisExecutablePathFolder), out value);
+            PcDmisExecutablePathFolder = value;
+            values.TryGetValue(nameof(ActiveConfigurationPathFolder), out value);
+            ActiveConfigurationPathFolder = value;
+        }
+
         public static bool ClientAsSoonAsPossible { get; set; }
         public static bool ClientAutoClose { get; set; }
         public static string PcDmisExecutablePathFolder { get; set; }
