@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Cruiser.Metrology.Models.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

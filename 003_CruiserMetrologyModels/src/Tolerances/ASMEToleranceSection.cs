@@ -1,3 +1,4 @@
+using Cruiser.Metrology.Models.Common;
 using BRIVAVO.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Cruiser.Metrology.Models.Common;
 using BRIVAVO.Models;
 using Lantezo.Schema.V1009;
 using Newtonsoft.Json;
