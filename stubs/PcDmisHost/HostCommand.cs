@@ -30,7 +30,9 @@ namespace PcDmisHost
         {
             var fields = Fields.Select(f => $"{f.Key.Field}[{f.Key.Index}]={f.Value}");
             var properties = Properties.Select(p => $"{p.Key}={p.Value}");
-            return string.Join(" ", new[] { Type.ToString() }.Concat(fields).Concat(properties).Concat(Hits));
+            // The program adds some commands by their type negated; such a type is written as -NAME.
+            var type = (int)Type < 0 ? "-" + (OBTYPE)(-(int)Type) : Type.ToString();
+            return string.Join(" ", new[] { type }.Concat(fields).Concat(properties).Concat(Hits));
         }
     }
 
