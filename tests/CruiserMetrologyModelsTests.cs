@@ -55,4 +55,14 @@ public class CruiserMetrologyModelsTests
         Assert.Equal(new System.Guid("3f2504e0-4f89-11d3-9a0c-0305e82c3302"), parameters["Reference"]);
         Assert.Equal(2.5, parameters["Depth"]);
     }
+
+    [Fact]
+    public void DatumReferenceCell_ReadsAndWritesCustomizedDegreesOfFreedomByName()
+    {
+        var cell = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<ASMEDatumReferenceCell>(
+            "{ 'DatumIds': [ 5 ], 'HasTranslationModifier': false, 'DatumAtBasicLocation': true, 'CustomizedDegreeOfFreedoms': [ 'U', 'V' ] }");
+
+        Assert.Equal(new List<DegreeOfFreedom> { DegreeOfFreedom.U, DegreeOfFreedom.V }, cell.CustomizedDegreeOfFreedoms);
+        Assert.Contains("\"customizedDegreeOfFreedoms\":[\"U\",\"V\"]", Lantezo.Schema.V1009.JsonConvert.SerializeObject(cell));
+    }
 }

@@ -25,8 +25,7 @@ namespace Cruiser.Metrology.Models.Tolerances
         /// Omitted when null; null means no customized degrees of freedom were given, while an
         /// empty list is written as [].
         /// </summary>
-        [JsonConverter(typeof(StringEnumConverter))]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(ItemConverterType = typeof(StringEnumConverter), NullValueHandling = NullValueHandling.Ignore)]
         public List<DegreeOfFreedom> CustomizedDegreeOfFreedoms { get; set; }
 
         [JsonRequired]
