@@ -22,8 +22,12 @@ namespace Cruiser.Documents.Communication.Models.Properties
         public static bool HasMatch(this PropertySearchRequest request, List<PropertyField> fields)
         {
             // Field names are collected once for all queries and de-duplicated before the And/Or
-            // decision is made.
+            // decision is made; under And each query must also match on its own.
             ICollection<string> allMatches = FindMatchingFields(request.Queries, fields);
+            if (request.LogicalOperator == LogicalOperator.And && !request.Queries.All(query => FindMatchingFields(new List<Query> { query }, fields).Count > 0))
+            {
+                return false;
+            }
             return HasMatchFinal(allMatches, request);
         }
 
