@@ -184,6 +184,9 @@ namespace Cruiser.Metrology.Models
                                 case JTokenType.Float:
                                     value = JsonConvert.DeserializeObject<double[]>(jarray.ToString());
                                     break;
+                                // Arrays of unrecognised objects keep their untyped value
+                                case JTokenType.Object:
+                                    break;
                                 default:
                                     // Collections of strings can be list of Guids serialized as string or actually just a list of strings
                                     if (Guid.TryParse(jarray.First.Value<string>(), out _))
