@@ -240,7 +240,7 @@ namespace Lantezo.Hardware.Models.StreamRegex
             matchBytes = 0;
             while (true)
             {
-                // An element that matches zero bytes would match forever at the same index here.
+                // A repetition that matches zero bytes ends the loop, as it would repeat at the same index.
                 MatchType once = MatchOnce(bytes, bytesIndex+matchBytes, captures, out int additionalMatchBytes);
                 switch (once)
                 {
@@ -249,6 +249,8 @@ namespace Lantezo.Hardware.Models.StreamRegex
                     case MatchType.MatchStillPossible:
                         return MatchType.MatchStillPossible;
                     case MatchType.MatchFound:
+                        if (additionalMatchBytes == 0)
+                            return MatchType.MatchFound;
                         matchBytes += additionalMatchBytes;
                         break; //continue the loop
                     default:
@@ -412,6 +414,8 @@ namespace Lantezo.Hardware.Models.StreamRegex
             {
                 elementLiteralReplacement = new ElementLiteralReplacement();
                 elementLiteralReplacement.Value = value;
+                elementLiteralReplacement.RepeatType = RepeatType;
+                elementLiteralReplacement.Capture = Capture;
             }
             return elementLiteralReplacement;
         }
@@ -507,7 +511,7 @@ namespace Lantezo.Hardware.Models.StreamRegex
         /// <summary>
         /// Only replacement literals and nested groups are re-evaluated; plain literals, byte sets
         /// and 'anything' are kept as they are. A new group is built only if a child changed, and
-        /// it does not carry over RepeatType or Capture.
+        /// it carries over RepeatType and Capture.
         /// </summary>
         public override async Task<IElement> Evaluate(Func<byte[], Task<byte[]>> eval)
         {
@@ -532,7 +536,7 @@ namespace Lantezo.Hardware.Models.StreamRegex
             }
 
             if (create)
-                return new ElementGroup() { Elements = newElements };
+                return new ElementGroup() { Elements = newElements, RepeatType = RepeatType, Capture = Capture };
 
             return this;
         }
@@ -552,17 +556,21 @@ namespace Lantezo.Hardware.Models.StreamRegex
             bool pending = false;
             int longestMatch = 0;
             bool foundMatch = false;
+            List<byte[]> longestCaptures = null;
             foreach (var element in Elements)
             {
-                // Captures go straight into the caller's list, so every matching alternative adds
-                // its captures, even on a non-final attempt.
-                var result = element.Match(bytes, bytesIndex, captures, out int subMatchBytes);
+                // Captures are collected per alternative; only those of the longest match are kept.
+                List<byte[]> subCaptures = new List<byte[]>();
+                var result = element.Match(bytes, bytesIndex, subCaptures, out int subMatchBytes);
                 if(result == MatchType.MatchStillPossible)
                     pending = true;
                 else if (result == MatchType.MatchFound)
                 {
-                    if(subMatchBytes > longestMatch)
+                    if(!foundMatch || subMatchBytes > longestMatch)
+                    {
                         longestMatch = subMatchBytes;
+                        longestCaptures = subCaptures;
+                    }
                     foundMatch = true;
                 }
             }
@@ -573,6 +581,7 @@ namespace Lantezo.Hardware.Models.StreamRegex
             if(foundMatch)
             {
                 matchBytes = longestMatch;
+                captures.AddRange(longestCaptures);
                 return MatchType.MatchFound;
             }
             matchBytes = 0;
@@ -597,8 +606,8 @@ namespace Lantezo.Hardware.Models.StreamRegex
         }
 
         /// <summary>
-        /// Same rule as ElementGroup.Evaluate: rebuilt only when a child changes, and without
-        /// RepeatType or Capture.
+        /// Same rule as ElementGroup.Evaluate: rebuilt only when a child changes, keeping
+        /// RepeatType and Capture.
         /// </summary>
         public override async Task<IElement> Evaluate(Func<byte[], Task<byte[]>> eval)
         {
@@ -623,7 +632,7 @@ namespace Lantezo.Hardware.Models.StreamRegex
             }
 
             if (create)
-                return new ElementOr() { Elements = newElements };
+                return new ElementOr() { Elements = newElements, RepeatType = RepeatType, Capture = Capture };
 
             return this;
         }
