@@ -13,7 +13,7 @@ namespace Lantezo.Schema.V1009
         /// A reference to the configuration value.
         /// </summary>
         [JsonProperty("_id"), JsonRequired]
-        public ConfigurationValueRef ConfigurationValueRef { get; }
+        public ConfigurationValueRef ConfigurationValueRef { get; private set; }
 
         /// <summary>
         /// A reference to the machine assembly.
@@ -39,8 +39,8 @@ namespace Lantezo.Schema.V1009
         /// </summary>
         public ConfigurationValue()
         {
-            // Every new instance gets its own reference up front, because the getter-only property
-            // cannot be assigned later.
+            // Every new instance gets its own reference up front; deserialization replaces it
+            // with the stored one.
             ConfigurationValueRef = new ConfigurationValueRef();
         }
 
