@@ -38,7 +38,7 @@ namespace Lantezo.Schema.V1009
 
             // Only hoists when the contained object serialized as a JSON object; a null contained
             // value is written as an ordinary null property.
-            if (jObject.ContainsKey(_containedPropertyName))
+            if (jObject[_containedPropertyName] is JObject)
             {
                 Debug.Assert(jObject[_containedPropertyName] != null, "jObject[" + _containedPropertyName + "] != null");
                 JObject children = jObject[_containedPropertyName] as JObject;
@@ -83,7 +83,7 @@ namespace Lantezo.Schema.V1009
             {
                 string propertyName = (string)reader.Value;
                 reader.Read();
-                object value = serializer.Deserialize(reader);
+                JToken value = JToken.ReadFrom(reader);
                 // Moves past the value so the loop sees the next PropertyName or the closing
                 // EndObject.
                 reader.Read();
@@ -97,10 +97,10 @@ namespace Lantezo.Schema.V1009
                     if (containerProperty == null)
                         Console.WriteLine("Ignoring property " + propertyName);
                     else
-                        containerProperty.SetValue(container, value);
+                        containerProperty.SetValue(container, value.ToObject(containerProperty.PropertyType, serializer));
                 }
                 else
-                    containedProperty.SetValue(containedInstance, value);
+                    containedProperty.SetValue(containedInstance, value.ToObject(containedProperty.PropertyType, serializer));
             }
 
             return container;
