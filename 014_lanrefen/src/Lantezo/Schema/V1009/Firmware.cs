@@ -32,6 +32,7 @@ namespace Lantezo.Schema.V1009
         {
 	        FirmwareTypeRef = other.FirmwareTypeRef;
 	        ManufacturerRef = other.ManufacturerRef;
+	        Description = other.Description;
 	        // The list and dictionaries are copied so editing a clone leaves the source unchanged;
 	        // the refs inside them are shared.
 	        CompatibleFirmwareVersions = other.CompatibleFirmwareVersions.ToList();
