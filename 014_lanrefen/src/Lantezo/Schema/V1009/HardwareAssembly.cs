@@ -19,6 +19,16 @@ namespace Lantezo.Schema.V1009
     {
         private SdcKinematicGraph _sdcKinematicGraph;
         private SdcCollisionGraph _sdcCollisionGraph;
+        private Task? _graphGenerationTask;
+
+        private Task EnsureGraphsGeneratedAsync()
+        {
+            if (_graphGenerationTask is null || _graphGenerationTask.IsFaulted || _graphGenerationTask.IsCanceled)
+            {
+                _graphGenerationTask = GenerateGraphsAsync();
+            }
+            return _graphGenerationTask;
+        }
 
         public HardwareAssembly()
         {
@@ -176,7 +186,8 @@ namespace Lantezo.Schema.V1009
                 // is added for this connection.
                 foreach (var partInstance in Instances)
                 {
-                    var collisionTestMap = collisionGraphs[partInstance.Value.SdcComponentInstanceRef].MapOriginalRefsToCloneRefs;
+                    if (!collisionGraphs.TryGetValue(partInstance.Value.SdcComponentInstanceRef, out var instanceCollisionGraph)) continue;
+                    var collisionTestMap = instanceCollisionGraph.MapOriginalRefsToCloneRefs;
                     var testParent = new lanrefen.cg.v1_0_0.SdcNodeRef(kinematicParentConnectorRef.AsString);
 
                     if (!collisionTestMap.ContainsKey(testParent)) continue;
@@ -197,7 +208,8 @@ namespace Lantezo.Schema.V1009
                 // lookup below.
                 foreach (var partInstance in Instances)
                 {
-                    var kinematicTestMap = kinematicGraphs[partInstance.Value.SdcComponentInstanceRef].MapOriginalRefsToCloneRefs;
+                    if (!kinematicGraphs.TryGetValue(partInstance.Value.SdcComponentInstanceRef, out var instanceKinematicGraph)) continue;
+                    var kinematicTestMap = instanceKinematicGraph.MapOriginalRefsToCloneRefs;
                     if (!kinematicTestMap.ContainsKey(kinematicParentConnectorRef)) continue;
 					kinematicParentConnectorRef = kinematicTestMap[kinematicParentConnectorRef];
                     break;
@@ -255,19 +267,13 @@ namespace Lantezo.Schema.V1009
 		{
 			// The graphs are built lazily on first request. One call builds both, so the kinematic
 			// getter later finds its graph already present.
-			if (_sdcCollisionGraph is null)
-			{
-				await GenerateGraphsAsync();
-			}
+			await EnsureGraphsGeneratedAsync();
 			return _sdcCollisionGraph ?? throw new InvalidOperationException();
 		}
 
 		public async Task<SdcKinematicGraph> GetKinematicGraphAsync()
 		{
-			if (_sdcKinematicGraph is null)
-			{
-				await GenerateGraphsAsync();
-			}
+			await EnsureGraphsGeneratedAsync();
 			return _sdcKinematicGraph ?? throw new InvalidOperationException();
 		}
 
