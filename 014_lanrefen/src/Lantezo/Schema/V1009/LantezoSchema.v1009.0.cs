@@ -240,10 +240,9 @@ namespace Lantezo.Schema.V1009
 		public override object? ReadJson(JsonReader reader, Type objectType, object? existingValue, JsonSerializer serializer)
 		{
 			var token = JToken.ReadFrom(reader);
-			// A JSON null reads as a new SdcVector3 whatever objectType was requested, not as
-			// null.
+			// A JSON null reads as null whatever objectType was requested.
 			if (token.Type == JTokenType.Null)
-				return new lanrefen.mt.v1_0_0.SdcVector3();
+				return null;
 			// The object form is populated by the serializer; the array form is accepted only when
 			// its length matches the requested type, 2, 3 or 4 entries, and any other length falls
 			// through to the exception.
@@ -420,8 +419,9 @@ namespace Lantezo.Schema.V1009
 
 		public override object? ReadJson(JsonReader reader, Type objectType, object? existingValue, JsonSerializer serializer)
 		{
-			// Only a JSON string is accepted; a JSON null reaches here as a non-string token and
-			// throws.
+			// A JSON null reads as null; otherwise only a JSON string is accepted.
+			if (reader.TokenType == JsonToken.Null)
+				return null;
 			if (reader.TokenType != JsonToken.String)
 				throw new System.IO.InvalidDataException("ToolEndPath must be represented as a string");
 			// The concrete type must have a constructor taking a string, which receives the raw
@@ -468,7 +468,7 @@ public  class LogDatabaseEntry
 public  class ManualBucket 
 {
 	[JsonProperty("_id")]
-	public ManualBucketRef ManufacturerRef { get; }
+	public ManualBucketRef ManufacturerRef { get; set; } = new ManualBucketRef();
 
 	public lanrefen.st.v1_0_0.SdcTimestamp LastModifiedTimestamp { get; set; }
 }
