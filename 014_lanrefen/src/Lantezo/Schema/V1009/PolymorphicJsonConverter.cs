@@ -75,7 +75,7 @@ namespace Lantezo.Schema.V1009
             object instance = contract.DefaultCreator();
 
             // The discriminator is pre-marked as used so it never ends up in extension data.
-            HashSet<string> usedProperties = new HashSet<string> { Discriminator };
+            HashSet<string> usedProperties = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { Discriminator };
 
             List<JsonProperty> extensionData = new List<JsonProperty>();
             foreach (JsonProperty property in contract.Properties)
