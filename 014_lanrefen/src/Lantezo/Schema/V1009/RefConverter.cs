@@ -58,6 +58,8 @@ namespace Lantezo.Schema.V1009
                     throw new InvalidDataException("object without property?");
                 reader.Read();       // }
             }
+            else if (reader.TokenType == JsonToken.Null)
+                return null;
             else if (reader.TokenType == JsonToken.String)
             {
                 refString = reader.Value as string;
