@@ -132,9 +132,9 @@ namespace lanrefen.tst.v1_0_0
         public SdcSystemInstance(SdcSystemInstance source)
             : base(source) {
             // ComponentInstance and Produces may be null, so they are cloned only when present.
-            // Notes is cloned without a check because the field initializer always sets it.
+            // Notes is set by the field initializer but may still be null after deserialization.
             ComponentInstance = source.ComponentInstance != null ? (prd.SdcComponentInstance)source.ComponentInstance.Clone() : null;
-            Notes = (prd.SdcComment)source.Notes.Clone();
+            Notes = source.Notes != null ? (prd.SdcComment)source.Notes.Clone() : null;
             Produces = source.Produces != null ? (prd.SdcProduces)source.Produces.Clone() : null;
             // Test is a reference and is shared with the source rather than cloned.
             Test = source.Test;
