@@ -16,8 +16,8 @@ namespace lanrefen.vm.v1_0_0
     public class SdcMachine : SdcAbstractHardware, IRefable
     {
         /// <summary>
-        /// This list has no JsonProperty attribute and the copy constructor does not copy it, so a
-        /// clone starts with an empty list.
+        /// This list has no JsonProperty attribute; the copy constructor copies its entries into a
+        /// new list.
         /// </summary>
         public List<Lantezo.Schema.V1009.ControllerRef> CompatibleControllerTypes { get; set; } = new List<Lantezo.Schema.V1009.ControllerRef>();
 
@@ -78,6 +78,9 @@ namespace lanrefen.vm.v1_0_0
             // The copy keeps the base class's "_id" handling but does not copy SdcMachineRef, so a
             // clone gets a new random id.
             KindOfMachine = source.KindOfMachine;
+            CompatibleControllerTypes = source.CompatibleControllerTypes == null
+                ? null
+                : new List<Lantezo.Schema.V1009.ControllerRef>(source.CompatibleControllerTypes);
         }
     }
 }
