@@ -15,8 +15,8 @@ namespace lanrefen.vm.v1_0_0
     public class SdcQualificationGauge : SdcAbstractHardware, IRefable
     {
         /// <summary>
-        /// These dimensions have no JsonProperty attributes, and the copy constructor does not copy
-        /// them, so a clone gets zeros.
+        /// These dimensions have no JsonProperty attributes; the copy constructor copies
+        /// them to the clone.
         /// </summary>
         public double ConeHeight { get; set; }
 
@@ -64,6 +64,11 @@ namespace lanrefen.vm.v1_0_0
         public SdcQualificationGauge(SdcQualificationGauge source)
             : base(source)
         {
+            ConeHeight = source.ConeHeight;
+            ConeMajorDiameter = source.ConeMajorDiameter;
+            ConeMinorDiameter = source.ConeMinorDiameter;
+            Diameter = source.Diameter;
+            StemLength = source.StemLength;
         }
     }
 }
