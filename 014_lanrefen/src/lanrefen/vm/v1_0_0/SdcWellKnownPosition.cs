@@ -18,7 +18,7 @@ namespace lanrefen.vm.v1_0_0
 		/// key is case-insensitive name of joint, value is position in its native format.
 		/// </summary>
 		[JsonProperty("jointPositionsByName")]
-		public readonly Dictionary<System.String, System.Double> JointPositionsByName = new Dictionary<System.String, System.Double>();
+		public readonly Dictionary<System.String, System.Double> JointPositionsByName = new Dictionary<System.String, System.Double>(StringComparer.OrdinalIgnoreCase);
 		
 
         // ++++ Designated constructors ++++
@@ -38,7 +38,7 @@ namespace lanrefen.vm.v1_0_0
             : base(source)
         {
 			JointPositionsByName = source.JointPositionsByName.ToDictionary(entry => entry.Key,
-			     entry => entry.Value);
+			     entry => entry.Value, StringComparer.OrdinalIgnoreCase);
         }
 
         // ++++ SdcElement implementation ++++
