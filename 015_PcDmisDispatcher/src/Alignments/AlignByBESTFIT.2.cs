@@ -178,10 +178,11 @@ public class AlignByBestfit2D : AlignByBestfit
                     nLineNo++;
                 }
             }
+            return true;
         }
-        // This returns true even when the base part failed and no 2D fields were read, so a caller
-        // cannot tell a full import from a partial one.
-        return true;
+        // This returns false when the base part failed and no 2D fields were read, so a caller
+        // can tell a full import from a failed one.
+        return false;
     }
 
     public override bool ToPcdmisCommand(ref PCDLRN.Command cmd)
@@ -220,9 +221,10 @@ public class AlignByBestfit2D : AlignByBestfit
                 cmd.SetToggleString(bestfitAlignFeature.UseY ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nFeatureCount + 1);
                 cmd.SetToggleString(bestfitAlignFeature.UseZ ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nFeatureCount + 1);
             }
+            return true;
         }
-        // Like the reader, this reports success even when the base step did not write anything.
-        return true;
+        // Like the reader, this reports failure when the base step did not write anything.
+        return false;
     }
 
     public override PCDLRN.Command CreateCommand(PCDLRN.PartProgram partProgram)
@@ -464,9 +466,10 @@ public class AlignByBestfit3D : AlignByBestfit
                     nLineNo++;
                 }
             }
+            return true;
         }
-        // Returns true even if the base import failed.
-        return true;
+        // Returns false if the base import failed.
+        return false;
     }
 
     public override bool ToPcdmisCommand(ref PCDLRN.Command cmd)
@@ -499,8 +502,9 @@ public class AlignByBestfit3D : AlignByBestfit
                 cmd.SetToggleString(bestfitAlignFeature.UseY ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nFeatureCount + 1);
                 cmd.SetToggleString(bestfitAlignFeature.UseZ ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nFeatureCount + 1);
             }
+            return true;
         }
-        return true;
+        return false;
     }
 
     public override PCDLRN.Command CreateCommand(PCDLRN.PartProgram partProgram)
