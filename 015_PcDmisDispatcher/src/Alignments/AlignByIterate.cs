@@ -252,12 +252,16 @@ namespace PcDmisDispatcher.Alignments
             // On is written as toggle 2 and off as 1, mirroring the read.
             cmd.SetToggleString( measureAllFeatures == true ? 2 : 1, ENUM_FIELD_TYPES.FXTR_HIT_TOG_ID, 0);
 
-            // Labels are written to consecutive slots starting at 1; slots beyond the list keep
-            // their earlier text.
+            // Labels are written to consecutive slots starting at 1; slots beyond the list up to
+            // slot 3 are cleared.
             for (int i = 0; i < levelFeatures.Count; i++)
             {
                 string tempString = GetCommandNameByCommandId(levelFeatures[i]);
                 cmd.PutText(tempString, ENUM_FIELD_TYPES.FEAT_LABEL_ID, i+1);
+            }
+            for (int i = levelFeatures.Count; i < 3; i++)
+            {
+                cmd.PutText(string.Empty, ENUM_FIELD_TYPES.FEAT_LABEL_ID, i + 1);
             }
 
             for (int i = 0; i < rotateFeatures.Count; i++)
@@ -265,11 +269,19 @@ namespace PcDmisDispatcher.Alignments
                 string tempString = GetCommandNameByCommandId(rotateFeatures[i]);
                 cmd.PutText(tempString, ENUM_FIELD_TYPES.FEAT_LABEL2_ID, i + 1);
             }
+            for (int i = rotateFeatures.Count; i < 3; i++)
+            {
+                cmd.PutText(string.Empty, ENUM_FIELD_TYPES.FEAT_LABEL2_ID, i + 1);
+            }
 
             for (int i = 0; i < originFeatures.Count; i++)
             {
                 string tempString = GetCommandNameByCommandId(originFeatures[i]);
                 cmd.PutText(tempString, ENUM_FIELD_TYPES.FEAT_LABEL3_ID , i + 1);
+            }
+            for (int i = originFeatures.Count; i < 3; i++)
+            {
+                cmd.PutText(string.Empty, ENUM_FIELD_TYPES.FEAT_LABEL3_ID, i + 1);
             }
 
             return true;
