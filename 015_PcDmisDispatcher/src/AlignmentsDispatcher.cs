@@ -71,7 +71,7 @@ namespace PcDmisDispatcher
       // transform yields null.
       if(getInstructionProperties(instruction))
       {
-        result = CreateRecallAlignment("aln" + counter);
+        result = CreateRecallAlignment("aln" + counter++);
       }
       return result;
     }
@@ -97,8 +97,8 @@ namespace PcDmisDispatcher
 
     private static Element CreateRecallAlignment(string displayName)
     {
-      // The name uses the current counter value, but nothing here increments it, so repeated calls
-      // produce the same name until ResetCounter runs.
+      // The name comes from the caller, which numbers static alignments with the counter until
+      // ResetCounter runs.
       return new RecallAlignment(displayName, trans, rot) { writeBeforeRecall = true };
     }
 
@@ -155,8 +155,10 @@ namespace PcDmisDispatcher
     private static List<double> GetMatrixFromObject(object obj)
     {
       List<double> result = null;
-      // A string is itself IEnumerable, so a plain string is walked one character at a time.
-      IEnumerable enumerable = obj as IEnumerable;
+      // A string is split into its separate number texts before the items are walked.
+      IEnumerable enumerable = obj is string text
+          ? text.Split(new[] { '[', ']', ',', ';', ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)
+          : obj as IEnumerable;
       if(enumerable != null)
       {
         result = new List<double>();
