@@ -355,8 +355,11 @@ public class ConstructedCircle : ConstructedFeature
 
         // cmd stays null when Type matches no branch, and the caller then gets null with nothing
         // added to the program.
-        if(cmd != null)
-            ToPcdmisCommand(ref cmd);
+        if(cmd != null && !ToPcdmisCommand(ref cmd))
+        {
+            cmd.Remove();
+            cmd = null;
+        }
 
         return cmd;
     }
