@@ -247,8 +247,11 @@ namespace PcDmisDispatcher.ConstructedFeatures
                 cmdPcdmisPlane = partProgram.Commands.Add(OBTYPE.OBT_PLANE_BY_THREE_POINTS, true);
 
             // Do common stuff
-            if (cmdPcdmisPlane != null)
-                ToPcdmisCommand(ref cmdPcdmisPlane);
+            if (cmdPcdmisPlane != null && !ToPcdmisCommand(ref cmdPcdmisPlane))
+            {
+                cmdPcdmisPlane.Remove();
+                cmdPcdmisPlane = null;
+            }
 
             // Return result
             return cmdPcdmisPlane;
