@@ -21,10 +21,11 @@ namespace PcDmisDispatcher.ConstructedMethods
 
         public CircleCylinderMethod() { }
         /// <summary>
-        /// CircularType is not copied, so a clone keeps the HEIGHT default.
+        /// Copies every setting, CircularType included, from the given method.
         /// </summary>
         public CircleCylinderMethod(CircleCylinderMethod method)
         {
+            this.CircularType = method.CircularType;
             this.RefPoint = method.RefPoint;
             this.RefVector = method.RefVector;
             this.TheoHeight = method.TheoHeight;
@@ -33,8 +34,8 @@ namespace PcDmisDispatcher.ConstructedMethods
         public override bool FromPcdmisCommand(PCDLRN.Command cmd)
         {
 
-            // CircularType is not read here, yet it is written and compared, so it keeps whatever
-            // value it had before.
+            // CircularType is read from the same field it is written to.
+            CircularType = (ConstructedCircleCircularTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_ANGLEMODE, 0);
             RefPoint = (ConstructedCircleCylinderRefPointTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_ANGLEMODE2, 0);
             RefVector = (ConstructedCircleCylinderRefVectorTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_TOGGLE, 0);
             // If the text does not parse, the height becomes 0.
