@@ -397,6 +397,7 @@ namespace PcDmisDispatcher.Features
                 reportVector = (inputFeature.ReportVector as Vector).Clone() as Vector;
             }
             basicHitsNum = inputFeature.BasicHitsNum;
+            BasicRowNum = inputFeature.BasicRowNum;
             basicHitsType = (inputFeature.BasicHitsType).Clone() as HitsType;
             basicHits = (inputFeature.BasicHits).Clone() as BasicHits;
             spacer = inputFeature.Spacer;
@@ -501,7 +502,7 @@ namespace PcDmisDispatcher.Features
                     moveType = MoveTypeEnum.NO;
                 }
 
-                double.TryParse(cmdPcdmis.GetText(ENUM_FIELD_TYPES.AVOIDANCE_MOVE_DISTANCE_1_INDEX, 0), out this.avoidanceMoveDistance);
+                double.TryParse(cmdPcdmis.GetText(moveType == MoveTypeEnum.AFTER ? ENUM_FIELD_TYPES.AVOIDANCE_MOVE_DISTANCE_2_INDEX : ENUM_FIELD_TYPES.AVOIDANCE_MOVE_DISTANCE_1_INDEX, 0), out this.avoidanceMoveDistance);
                 #endregion
                 int directionTemp = 0;
                 // A direction text that does not parse leaves 0, which is then cast to the
