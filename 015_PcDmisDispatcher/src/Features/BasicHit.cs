@@ -86,12 +86,11 @@ namespace PcDmisDispatcher.Features
 
         #region Public Methods
         /// <summary>
-        /// Only the two points are passed on; learn mode and the use-theo flag take the field
-        /// defaults.
+        /// The two points, learn mode and the use-theo flag are all passed on.
         /// </summary>
         public object Clone()
         {
-            BasicHit ret = new BasicHit((VectorPoint)((VectorPoint)theoHit).Clone(), (VectorPoint)((VectorPoint)measHit).Clone());
+            BasicHit ret = new BasicHit((VectorPoint)((VectorPoint)theoHit).Clone(), (VectorPoint)((VectorPoint)measHit).Clone(), learnMode, useTheo);
             return ret;
         }
         /// <summary>
