@@ -222,7 +222,7 @@ namespace PcDmisDispatcher.Features
                 }
 
                 cmd.PutText("NO", ENUM_FIELD_TYPES.FLD_FEAT_USE_BASE, 1);
-                cmd.PutText(((int)CoordinateType).ToString(), ENUM_FIELD_TYPES.FLD_FEAT_COORD_SYS, 0);
+                cmd.PutText(CoordinateType == CoordinateTypeEnum.POLAR ? "POLAR" : "CARTESIAN", ENUM_FIELD_TYPES.FLD_FEAT_COORD_SYS, 0);
 
                 // With no nominal point, only the ID, base flag and coordinate system are written.
                 if (TheoPoint == null)
