@@ -560,21 +560,21 @@ namespace PcDmisDispatcher.GDT
                 {
                     cmd.PutTextEx(refDatumsIds[i], ENUM_FIELD_TYPES.DATUM_REF_ID, i + 1, this.content);
 
-                    // Every condition in the list is written into the same field in turn, so only
-                    // the last one stays for each datum.
-                    for (int j = 0; j < this.refDatumsMaterialCondition.Count; j++)
+                    // Each datum gets the condition at its own position in the list, when there is
+                    // one.
+                    if (i < this.refDatumsMaterialCondition.Count)
                     {
                         if (i == 0)
                         {
-                            cmd.PutTextEx(this.refDatumsMaterialCondition[j], ENUM_FIELD_TYPES.PRIMARYCONDITION, 0, this.content);
+                            cmd.PutTextEx(this.refDatumsMaterialCondition[i], ENUM_FIELD_TYPES.PRIMARYCONDITION, 0, this.content);
                         }
                         else if (i == 1)
                         {
-                            cmd.PutTextEx(this.refDatumsMaterialCondition[j], ENUM_FIELD_TYPES.SECONDARYCONDITION, 0, this.content);
+                            cmd.PutTextEx(this.refDatumsMaterialCondition[i], ENUM_FIELD_TYPES.SECONDARYCONDITION, 0, this.content);
                         }
                         else if (i == 2)
                         {
-                            cmd.PutTextEx(this.refDatumsMaterialCondition[j], ENUM_FIELD_TYPES.TERTIARYCONDITION, 0, this.content);
+                            cmd.PutTextEx(this.refDatumsMaterialCondition[i], ENUM_FIELD_TYPES.TERTIARYCONDITION, 0, this.content);
                         }
                     }
                 }
