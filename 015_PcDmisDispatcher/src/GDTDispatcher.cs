@@ -557,11 +557,11 @@ namespace PcDmisDispatcher
             };
             listOfElements.Add(dLocationDimension);
 
-            // This instance is an LLocationDimension, yet it is tagged DIMENSION_D_LOCATION, so
-            // its Type matches the D axis added just before it.
+            // This instance is an LLocationDimension and is tagged DIMENSION_L_LOCATION, so its
+            // Type differs from the D axis added just before it.
             LLocationDimension lLocationDimension = new LLocationDimension()
             {
-                Type = Enum.GdtType.DIMENSION_D_LOCATION,
+                Type = Enum.GdtType.DIMENSION_L_LOCATION,
                 NominalValue = nominalValue,
                 MeasuredValue = nominalValue,
                 PlusTol = upperValue - nominalValue,
@@ -634,10 +634,10 @@ namespace PcDmisDispatcher
             };
             listOfElements.Add(dLocationDimension);
 
-            // As in the round slot, the L dimension carries the DIMENSION_D_LOCATION type.
+            // As in the round slot, the L dimension carries the DIMENSION_L_LOCATION type.
             LLocationDimension lLocationDimension = new LLocationDimension()
             {
-                Type = Enum.GdtType.DIMENSION_D_LOCATION,
+                Type = Enum.GdtType.DIMENSION_L_LOCATION,
                 NominalValue = nominalValue,
                 MeasuredValue = nominalValue,
                 PlusTol = upperValue - nominalValue,
