@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using CharacteristicProperties;
 using Lantezo.Schema.V1009.MetILInstructions;
 using PcDmisDispatcher.Extensions;
@@ -44,11 +45,11 @@ public static class InstructionProperties
         
         if (metilInstruction.AdditionalParameters.ContainsKeyString(CheckDistanceKey))
         {
-            // double.TryParse uses the current culture, so how the decimal separator is read
-            // depends on the machine's locale. Values that fail to parse are ignored and the
+            // Values are parsed with the invariant culture, so the decimal separator is always
+            // a dot regardless of the machine's locale. Values that fail to parse are ignored and the
             // stored value stays the same.
             if (double.TryParse(metilInstruction.AdditionalParameters.GetValueFromKey(CheckDistanceKey).ToString(),
-                    out var checkDistanceAux))
+                    NumberStyles.Float, CultureInfo.InvariantCulture, out var checkDistanceAux))
             {
                 if (checkDistanceAux != CheckDistance)
                 {
@@ -62,7 +63,7 @@ public static class InstructionProperties
         if (metilInstruction.AdditionalParameters.ContainsKeyString(PrehitDistanceKey))
         {
             if (double.TryParse(metilInstruction.AdditionalParameters.GetValueFromKey(PrehitDistanceKey).ToString(),
-                    out var prehitDistanceAux))
+                    NumberStyles.Float, CultureInfo.InvariantCulture, out var prehitDistanceAux))
             {
                 if (prehitDistanceAux != PrehitDistance)
                 {
@@ -75,7 +76,7 @@ public static class InstructionProperties
         if (metilInstruction.AdditionalParameters.ContainsKeyString(TouchSpeedKey))
         {
             if (double.TryParse(metilInstruction.AdditionalParameters.GetValueFromKey(TouchSpeedKey).ToString(),
-                    out var touchSpeedAux))
+                    NumberStyles.Float, CultureInfo.InvariantCulture, out var touchSpeedAux))
             {
                 if (touchSpeedAux != TouchSpeed)
                 {
@@ -88,7 +89,7 @@ public static class InstructionProperties
         if (metilInstruction.AdditionalParameters.ContainsKeyString(MoveSpeed3DKey))
         {
             if (double.TryParse(metilInstruction.AdditionalParameters.GetValueFromKey(MoveSpeed3DKey).ToString(),
-                    out var moveSpeedAux))
+                    NumberStyles.Float, CultureInfo.InvariantCulture, out var moveSpeedAux))
             {
                 if (moveSpeedAux != MoveSpeed3D)
                 {
@@ -101,7 +102,7 @@ public static class InstructionProperties
         if (metilInstruction.AdditionalParameters.ContainsKeyString(DensityKey))
         {
             if (double.TryParse(metilInstruction.AdditionalParameters.GetValueFromKey(DensityKey).ToString(),
-                    out var densityAux))
+                    NumberStyles.Float, CultureInfo.InvariantCulture, out var densityAux))
             {
                 if (densityAux != Density)
                 {
