@@ -115,7 +115,9 @@ namespace PcDmisDispatcher
                 var elem = StandByElements.ElementAt(i);
                 if (CanAddElement(elem))
                 {
-                    AddToTheEndOfMeasurementRoutine(elem);
+                    var commandAdded = AddToTheEndOfMeasurementRoutine(elem);
+                    if (commandAdded != null && !string.IsNullOrEmpty(elem.CruiserId))
+                        pcDmisToCruiserIdsMap.TryAdd(elem.CruiserId, commandAdded);
                     StandByElements.Remove(elem);
                 }
             }
@@ -223,8 +225,8 @@ namespace PcDmisDispatcher
                 utilities.GetPCDApp().StatusBar = message;
 
                 // Stand-by elements are flushed before each new command, so those whose
-                // dependencies were just met go in ahead of it. Any still blocked after the last
-                // command stay in StandByElements until Reset.
+                // dependencies were just met go in ahead of it. A final flush runs after the last
+                // command, and any still blocked stay in StandByElements until Reset.
                 CheckStandByList();
 
                 // Makes the insertion point the routine's last command so that creation appends at
@@ -239,6 +241,8 @@ namespace PcDmisDispatcher
                     pcDmisToCruiserIdsMap.TryAdd(command.CruiserId, commandAdded);
                 }
             }
+
+            CheckStandByList();
 
             utilities.PcDmisPrg.RefreshPart();
         }
@@ -367,22 +371,29 @@ namespace PcDmisDispatcher
             fullListofElements.Clear();
             addAsSoonAsPossible = ApplicationSettings.ClientAsSoonAsPossible;
             DispatchingInProgress = true;
-            CreateTrace(fileName, false);
-            var result = ImportMetilAndAnalysisFromFile(fileName, metilStream, analysisStream);
-
-            if (result)
+            bool result = false;
+            try
             {
-                if (ApplicationSettings.ClientAutoClose)
+                CreateTrace(fileName, false);
+                result = ImportMetilAndAnalysisFromFile(fileName, metilStream, analysisStream);
+
+                if (result)
                 {
-                    SaveAndQuitPartProgram();
+                    if (ApplicationSettings.ClientAutoClose)
+                    {
+                        SaveAndQuitPartProgram();
+                    }
                 }
             }
-            // Runs for both success and failure. When ClientAutoClose saved and quit, the trace
-            // has already been disposed once before this point.
-            DisposeTrace();
-            DispatchingInProgress = false;
-            CleanPcDmisToCruiserIdsMap();
-            utilities.ReleasePcdApp();
+            finally
+            {
+                // Runs for both success and failure. When ClientAutoClose saved and quit, the trace
+                // has already been disposed once before this point.
+                DisposeTrace();
+                DispatchingInProgress = false;
+                CleanPcDmisToCruiserIdsMap();
+                utilities.ReleasePcdApp();
+            }
 
             return result;
         }
@@ -651,10 +662,10 @@ namespace PcDmisDispatcher
                 }
                 else if (elem is EndLocationDimension)
                 {
-                    // previousElem is null if the end marker comes before any start in the list.
-                    // MoveToNewPositionsLocationDimensions then skips this entry because its
-                    // target is null.
-                    mapNewPositions.TryAdd(elem, previousElem);
+                    // The end marker is queued only when its start found a reference, so a group
+                    // that stays in place keeps its order.
+                    if (isSldRefDimAfter)
+                        mapNewPositions.TryAdd(elem, previousElem);
                     isElemADim = true;
                 }
                 if ((isSldRefDimAfter && !isElemADim))
