@@ -145,10 +145,6 @@ namespace PcDmisDispatcher.Moves
         {
             if (cmd.Type == PCDLRN.OBTYPE.MOVE_PNT)
             {
-                // This calls the base ToPcdmisCommand, not FromPcdmisCommand, so the base class
-                // writes into cmd here rather than reading from it; every branch below does the
-                // same.
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_POINT;
                 // The toggle value is cast straight to the enum, so the enum's numbers must match
                 // PC-DMIS's toggle indices.
@@ -166,7 +162,6 @@ namespace PcDmisDispatcher.Moves
             }
             else if (cmd.Type == PCDLRN.OBTYPE.MOVE_INC)
             {
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_INCREMENT;
                 point = new Point();
                 point.X = Convert.ToDouble(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FTYPE_X, 0));
@@ -176,13 +171,11 @@ namespace PcDmisDispatcher.Moves
             }
             else if (cmd.Type == PCDLRN.OBTYPE.MOVE_CIR)
             {
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_CIRCULAR;
                 return true;
             }
             else if (cmd.Type == PCDLRN.OBTYPE.MOVE_ROTAB)
             {
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_ROTAB;
                 rotateAngle = Convert.ToDouble(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FTYPE_ROTATE_ANGLE, 0));
                 rotateType = (RotationTypeEnum)(cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FTYPE_MOVE_DIRECTION, 0));
@@ -190,19 +183,16 @@ namespace PcDmisDispatcher.Moves
             }
             else if (cmd.Type == PCDLRN.OBTYPE.MOVE_SYNC)
             {
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_SYNC;
                 return true;
             }
             else if (cmd.Type == PCDLRN.OBTYPE.MOVE_CLEARPLANE)
             {
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_CLEARPLANE;
                 return true;
             }
             else if (cmd.Type == PCDLRN.OBTYPE.MOVE_EXCLUSIVE)
             {
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_EXCLUSIVE;
                 var useExclusionZoneValue = cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FTYPE_USE_WORKING_ROBOT_VR, 0);
                 // Only the exact text "ON" enables the zone; any other text, including other
@@ -223,7 +213,6 @@ namespace PcDmisDispatcher.Moves
             }
             else if (cmd.Type == PCDLRN.OBTYPE.MOVE_ALL)
             {
-                base.ToPcdmisCommand(ref cmd);
                 type = MoveType.MOVE_ALL;
                 xYZValue = new Point();
                 iJKValue = new Point();
