@@ -420,12 +420,12 @@ namespace PcDmisDispatcher.Processors
             var result = ProcessSizeTolerance(size, refFeaturesIds);
             // Only the referenced features are checked here, so a size dimension is disabled when
             // any of them has no bucket.
-            EvaluateIfTheToleranceShouldDisabled(size, refFeaturesIds);
+            bool sizeDisabled = EvaluateIfTheToleranceShouldDisabled(size, refFeaturesIds);
 
             foreach (Element r in result)
             {
                 r.CruiserId = size.Id.ToString();
-                r.Disabled = true;
+                r.Disabled = sizeDisabled;
             }
             elementsToAdd.AddRange(result);
             mainDispatcher.TraceLogger.AddTrace("Size added", size.Id);
