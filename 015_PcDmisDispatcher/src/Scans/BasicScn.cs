@@ -422,6 +422,7 @@ namespace PcDmisDispatcher.Scans
                     scn.UseHSSDAT != UseHSSDAT ||
                     scn.UseStartEndDelay != UseStartEndDelay ||
                     scn.BasicScnHitType != BasicScnHitType ||
+                    scn.BasicScnMethodType != BasicScnMethodType ||
                      scn.BoundaryType != BoundaryType ||
                      (BoundaryPlaneVector != null && ((Vector)BoundaryPlaneVector).CompareTo(scn.BoundaryPlaneVector) != 0) ||
                      (BoundaryEndVector != null && ((Vector)BoundaryEndVector).CompareTo(scn.BoundaryEndVector) != 0) ||
@@ -589,10 +590,10 @@ namespace PcDmisDispatcher.Scans
             }
 
             // Unlike the vectors, the theoretical point is read in X, Y, Z order. It is read with
-            // field type index 1000001, but ToPcdmisCommand writes it with 1000004.
-            if ((double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_XLO, 1000001), out xNom)) &&
-             (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_YLO, 1000001), out yNom)) &&
-             (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_ZLO, 1000001), out zNom)))
+            // field type index 1000004, the same index ToPcdmisCommand writes it with.
+            if ((double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_XLO, 1000004), out xNom)) &&
+             (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_YLO, 1000004), out yNom)) &&
+             (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_ZLO, 1000004), out zNom)))
             {
                 Theoretical = new Point(xNom, yNom, zNom);
             }
