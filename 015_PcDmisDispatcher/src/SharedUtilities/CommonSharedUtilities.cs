@@ -70,11 +70,11 @@ namespace PcDmisDispatcher.SharedUtilities
 
         private void SetLanguageFromApplication()
         {
-            // When there is no application, the language is set to EN, but execution still falls
-            // through to pcDmisApp.CurrentLanguage below.
+            // When there is no application, the language is set to EN and nothing more is read.
             if (pcDmisApp == null)
             {
                 PcDmisBasedLanguageType = LanguageTypeEnum.EN;
+                return;
             }
 
             PCDLRN.Enum_Language_Type languageType = pcDmisApp.CurrentLanguage;
@@ -321,6 +321,10 @@ namespace PcDmisDispatcher.SharedUtilities
                         this.QuitApplication();
                         pcDmisApp = StartPCDMIS(true, SharedUtilitiesClass.OpeningMode.OFFLINE); //OFFLINE Mode needed for GD&T information
                         runTimeCreated = true;
+                        if (pcDmisApp == null)
+                        {
+                            return null;
+                        }
                     }
                 }
 
