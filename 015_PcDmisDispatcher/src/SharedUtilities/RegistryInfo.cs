@@ -38,7 +38,14 @@ namespace PcDmisDispatcher.SharedUtilities
                 throw new Exception("HKLM SubKey doesn't exist:" + key);
             }
 
-            rk.SetValue(key, value);
+            if (value == null)
+            {
+                rk.DeleteValue(key, false);
+            }
+            else
+            {
+                rk.SetValue(key, value);
+            }
             rk.Close();
             return orgValue;
         }
