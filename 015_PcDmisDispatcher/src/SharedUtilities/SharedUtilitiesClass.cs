@@ -240,7 +240,13 @@ namespace PcDmisDispatcher.SharedUtilities
         /// </summary>
         ~SharedUtilitiesClass()
         {
-            restoreOverloadProbeSearchOrderAndPath();
+            try
+            {
+                restoreOverloadProbeSearchOrderAndPath();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         public Application StartPCDMIS(bool bUsePath = true, OpeningMode openingMode = OpeningMode.OFFLINE)
