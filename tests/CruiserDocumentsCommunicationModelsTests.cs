@@ -32,6 +32,8 @@ public class CruiserDocumentsCommunicationModelsTests
         var hidden = new Metadata { PropertyGroups = new PropertyRequest().AddDocType("Part").AddHidden(true).PropertyGroups };
         Assert.True(request.HasMatch(shown));
         Assert.False(request.HasMatch(hidden));
+        // Under And, two values asked of one field need both to be there.
+        Assert.False(new PropertySearchRequest { LogicalOperator = LogicalOperator.And }.AddDocTypeQuery("Part").AddDocTypeQuery("Assembly").HasMatch(shown));
     }
 
     [Fact]

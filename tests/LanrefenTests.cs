@@ -36,6 +36,10 @@ public class LanrefenTests
         var alignmentJson = JsonConvert.SerializeObject(alignment);
         Assert.Contains("\"name\":\"A1\"", alignmentJson);
         Assert.Equal(alignment.AlignmentRef, JsonConvert.DeserializeObject<Alignment>(alignmentJson).AlignmentRef);
+
+        // A stored configuration value keeps its own id when read back.
+        var value = new ConfigurationValue(new MachineAssemblyRef()) { Key = "k", Value = "v" };
+        Assert.Equal(value.ConfigurationValueRef, JsonConvert.DeserializeObject<ConfigurationValue>(JsonConvert.SerializeObject(value)).ConfigurationValueRef);
     }
 
     [Fact]

@@ -19,7 +19,7 @@ public class LantezoHardwareModelsTests
     }
 
     [Fact]
-    public void StreamRegex_matches_a_message_in_a_StreamBuffer_and_the_next_after_Remove()
+    public async System.Threading.Tasks.Task StreamRegex_matches_a_message_in_a_StreamBuffer_and_the_next_after_Remove()
     {
         // S:(OK|ERR)[!?].\n
         var or = new ElementOr { Capture = true };
@@ -47,6 +47,22 @@ public class LantezoHardwareModelsTests
         Assert.Equal(MatchType.MatchFound, match.MatchType);
         Assert.Equal(8, match.BytesConsumed);
         Assert.Equal(new[] { B("ERR") }, match.Captures);
+
+        // Of two capturing alternatives that both match, only the longest one's capture is kept.
+        var alternatives = new ElementOr();
+        alternatives.Add(new ElementLiteral { Value = B("O"), Capture = true });
+        alternatives.Add(new ElementLiteral { Value = B("OK"), Capture = true });
+        Assert.Equal(new[] { B("OK") }, new Regex { Root = alternatives }.Match(Buffer("OK!")).Captures);
+
+        // A repeated group that can match nothing ends instead of repeating in place: (?:a?)*b
+        var optional = new ElementGroup { RepeatType = RepeatType.ZeroOrMore };
+        optional.Add(new ElementLiteral { Value = B("a"), RepeatType = RepeatType.ZeroOrOne });
+        var repeated = new ElementGroup();
+        repeated.Add(optional);
+        repeated.Add(new ElementLiteral { Value = B("b") });
+        var ends = System.Threading.Tasks.Task.Run(() => new Regex { Root = repeated }.Match(Buffer("b")));
+        Assert.Same(ends, await System.Threading.Tasks.Task.WhenAny(ends, System.Threading.Tasks.Task.Delay(5000)));
+        Assert.Equal(MatchType.MatchFound, (await ends).MatchType);
     }
 
     [Fact]

@@ -71,6 +71,23 @@ public class ProgramTests : IDisposable
     }
 
     [Fact]
+    public void SizeToleranceOnAMeasuredFeature_GivesItsLocationDimension()
+    {
+        var analysis = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(AnalysisPath));
+        ((Newtonsoft.Json.Linq.JArray)analysis["MetDoc"]["Tolerances"]).Add(Newtonsoft.Json.Linq.JObject.Parse(
+            "{ 'discriminator': 'ASMESizeTolerance', 'Id': 6, 'TolerancedFeatureIds': [ 2 ], 'NominalSize': 8, 'UpperLimit': 8.1, 'LowerLimit': 7.9, 'ShapeSymbol': 'Diameter' }"));
+        ((Newtonsoft.Json.Linq.JArray)analysis["Operations"][0]["NodeIds"]).Add(6);
+        var analysisPath = Path.Combine(dir, "size.json");
+        File.WriteAllText(analysisPath, analysis.ToString());
+        var output = Path.Combine(dir, "size.prg");
+
+        Assert.Equal(0, Program.Main(new[] { MetilPath, analysisPath, output }));
+
+        var circle = IdOf(File.ReadAllLines(output).Single(line => line.StartsWith("CONST_BFRE_CIRCLE")));
+        AssertInOrder(File.ReadAllLines(output), "DIMENSION_START_LOCATION ARROW_MULTIPLIER[0]=20 REF_ID[0]=" + circle, "DIMENSION_D_LOCATION LINE_TYPE_FIELD[0]=D MEAS_FIELD[0]=8", "DIMENSION_END_LOCATION");
+    }
+
+    [Fact]
     public void Main_WithoutItsThreeArguments_GivesUsage()
     {
         Assert.Equal(2, Program.Main(new[] { MetilPath }));
@@ -87,11 +104,14 @@ public class ProgramTests : IDisposable
             var first = CommentsDispatcher.CreateComment("", CommentTypesEnum.PCD_COMMENT_DOCUMENTATION, "first", false);
             var alignment = new Alignment { OutputCalculation = "calculation" };
             var last = CommentsDispatcher.CreateComment("", CommentTypesEnum.PCD_COMMENT_DOCUMENTATION, "last", false);
+            // This one waits on what the very last element reaches.
+            var waitingOnTheLast = CommentsDispatcher.CreateComment("", CommentTypesEnum.PCD_COMMENT_DOCUMENTATION, "after the last", false);
+            waitingOnTheLast.InputCalculation = "final";
 
-            dispatcher.AddToTheEndOfMeasurementRoutine(new List<Element> { waiting, first, alignment, last }, "");
+            dispatcher.AddToTheEndOfMeasurementRoutine(new List<Element> { waiting, waitingOnTheLast, first, alignment, last, new Alignment { OutputCalculation = "final" } }, "");
 
             var comments = HostApplication.Running.Active.Entries.Select(entry => entry.Fields[(ENUM_FIELD_TYPES.COMMENT_FIELD, 1)]);
-            Assert.Equal(new[] { "first", "waiting", "last" }, comments);
+            Assert.Equal(new[] { "first", "waiting", "last", "after the last" }, comments);
         }
     }
 
