@@ -1,0 +1,3 @@
+namespace Lantezo.Hardware.Models.FirIL.Steps
+{
+}
