@@ -468,7 +468,7 @@ public  class LogDatabaseEntry
 public  class ManualBucket 
 {
 	[JsonProperty("_id")]
-	public ManualBucketRef ManufacturerRef { get; set; } = new ManualBucketRef();
+	public ManualBucketRef ManualBucketRef { get; set; } = new ManualBucketRef();
 
 	public lanrefen.st.v1_0_0.SdcTimestamp LastModifiedTimestamp { get; set; }
 }

@@ -152,18 +152,18 @@ namespace Lantezo.Schema.V1009
         public IEnumerable<MountedQualificationGaugeAssembly> MountedQualificationGauges =>
              from f in Instances
                  where f.Value.Attributes.ContainsKey(_qualificationGauge)
-                 let mentestGauge = f.Value.Attributes[_qualificationGauge] as MountedQualificationGaugeAssembly ??
+                 let mountedGauge = f.Value.Attributes[_qualificationGauge] as MountedQualificationGaugeAssembly ??
                                                     throw new InvalidDataException()
-                 select Selper(f.Value, mentestGauge);
+                 select WithInstanceRef(f.Value, mountedGauge);
 
         /// <summary>
         /// Writes the instance's reference back into the stored attribute object, so enumerating
         /// changes that object in place.
         /// </summary>
-        MountedQualificationGaugeAssembly Selper(SdcComponentInstance f, MountedQualificationGaugeAssembly mentestGauge)
+        MountedQualificationGaugeAssembly WithInstanceRef(SdcComponentInstance instance, MountedQualificationGaugeAssembly mountedGauge)
         {
-            mentestGauge.QualificationGaugeAssemblyRef = f.QualificationGaugeAssemblyRef;
-            return mentestGauge;
+            mountedGauge.QualificationGaugeAssemblyRef = instance.QualificationGaugeAssemblyRef;
+            return mountedGauge;
         }
 
 
@@ -171,14 +171,14 @@ namespace Lantezo.Schema.V1009
         public IEnumerable<MountedMagazineAssembly> MountedMagazines =>
             from f in Instances
             where f.Value.Attributes.ContainsKey(_magazine)
-            let mentestMagazine = f.Value.Attributes[_magazine] as MountedMagazineAssembly ??
+            let mountedMagazine = f.Value.Attributes[_magazine] as MountedMagazineAssembly ??
                                   throw new InvalidDataException()
-            select Selper(f.Value, mentestMagazine);
+            select WithInstanceRef(f.Value, mountedMagazine);
 
-        MountedMagazineAssembly Selper(SdcComponentInstance f, MountedMagazineAssembly mentestMagazine)
+        MountedMagazineAssembly WithInstanceRef(SdcComponentInstance instance, MountedMagazineAssembly mountedMagazine)
         {
-            mentestMagazine.MagazineAssemblyRef = f.MagazineAssemblyRef;
-            return mentestMagazine;
+            mountedMagazine.MagazineAssemblyRef = instance.MagazineAssemblyRef;
+            return mountedMagazine;
         }
 
         public void AddMountedQualificationGaugeAssembly(

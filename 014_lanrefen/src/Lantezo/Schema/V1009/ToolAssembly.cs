@@ -123,10 +123,10 @@ namespace Lantezo.Schema.V1009
             {
                 // The root is the instance with no parent connection. Zero or several such
                 // instances yield null, for example a tree with two detached parts.
-                var adds = Instances.Where(componentInstance => componentInstance.Value.ParentConnection == null).ToArray();
-                return adds.Length switch
+                var roots = Instances.Where(componentInstance => componentInstance.Value.ParentConnection == null).ToArray();
+                return roots.Length switch
                 {
-                    1 => adds[0].Value,
+                    1 => roots[0].Value,
                     _ => null
                 };
             }

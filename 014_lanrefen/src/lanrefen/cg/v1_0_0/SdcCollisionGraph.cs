@@ -78,14 +78,14 @@ namespace lanrefen.cg.v1_0_0 {
             // and instance always give the same new identifier, and XOR with the same instance
             // Guid again gives back the original.
             foreach(var kv in Nodes) {
-                var tmp = kv.Value.SdcNodeRef.AsGuid.ToByteArray();
-                var tmp2 = new byte[16];
+                var nodeGuidBytes = kv.Value.SdcNodeRef.AsGuid.ToByteArray();
+                var newGuid = new byte[16];
                 for(var i = 0; i < 16; ++ i) {
-                    tmp2[i] = (byte)(tag[i] ^ tmp[i]);
+                    newGuid[i] = (byte)(tag[i] ^ nodeGuidBytes[i]);
                 }
                 // The new references always carry the "NODE" tag, whatever the node's concrete
                 // type.
-                mapOriginalRefsToCloneRefs[kv.Value.SdcNodeRef] = new SdcNodeRef("NODE",new System.Guid(tmp2));
+                mapOriginalRefsToCloneRefs[kv.Value.SdcNodeRef] = new SdcNodeRef("NODE",new System.Guid(newGuid));
             }
 
             // change strings

@@ -67,10 +67,10 @@ namespace lanrefen.kg.v1_0_0
 		{
 			get
 			{
-				string str = this.Root.AsString;
-				if (!this.Nodes.ContainsKey(str))
+				string rootKey = this.Root.AsString;
+				if (!this.Nodes.ContainsKey(rootKey))
 					throw new InvalidDataException("Cannot find KinematicGraph root node");
-				return this.Nodes[str];
+				return this.Nodes[rootKey];
 			}
 		}
 
@@ -85,26 +85,26 @@ namespace lanrefen.kg.v1_0_0
             byte[] tag = componentInstanceRef.AsGuid.ToByteArray();
             foreach(var node in this.Nodes)
             {
-                byte[] x = node.Value.SdcNodeRef.AsGuid.ToByteArray();
+                byte[] nodeGuidBytes = node.Value.SdcNodeRef.AsGuid.ToByteArray();
                 // Example: a byte of 0x0F in the tag and 0xF0 in the node id gives 0xFF; XOR with
                 // the same tag again restores the original.
                 byte[] newGuid = new byte[16];
                 for(int ix=0; ix<16; ix++)
                 {
-                    newGuid[ix] = (byte)(tag[ix] ^ x[ix]);
+                    newGuid[ix] = (byte)(tag[ix] ^ nodeGuidBytes[ix]);
                 }
                 map[node.Value.SdcNodeRef] = new SdcNodeRef("NODE", new Guid(newGuid));
             }
             // Ids are swapped as text in the JSON, so every occurrence of an old ref string, in
             // roots, children or properties, is rewritten.
-            string str = Lantezo.Schema.V1009.JsonConvert.SerializeObject(this);
+            string jsonText = Lantezo.Schema.V1009.JsonConvert.SerializeObject(this);
             foreach (var entry in map)
             {
-                str = str.Replace(entry.Key.AsString, entry.Value.AsString);
+                jsonText = jsonText.Replace(entry.Key.AsString, entry.Value.AsString);
             }
             // Deserializing yields fresh objects, so the clone shares no node instances with the
             // original.
-            SdcKinematicGraph clone = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<SdcKinematicGraph>(str);
+            SdcKinematicGraph clone = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<SdcKinematicGraph>(jsonText);
             return new ClonedKinematicGraph(this, clone, map);
         }
 

@@ -34,8 +34,8 @@ namespace lanrefen.vm.v1_0_0
             foreach (var node in kg.Nodes)
             {
                 // The first mount node wins. If there is none, the result is an empty string.
-                if (node.Value is SdcMountNode endNode)
-                    return endNode.ConnectorType;
+                if (node.Value is SdcMountNode mountNode)
+                    return mountNode.ConnectorType;
             }
             return string.Empty;
         }
