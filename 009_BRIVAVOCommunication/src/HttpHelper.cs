@@ -224,7 +224,7 @@ namespace BRIVAVO.Communication
         public static StreamContent CreateFileContent(Stream stream, string fileName, string contentType)
         {
             string fileNameQuoted = "\"" + fileName + "\"";
-            var streamContent = new StreamContent(stream)
+            return new StreamContent(stream)
             {
                 Headers =
                 {
@@ -236,7 +236,6 @@ namespace BRIVAVO.Communication
                     ContentType = new MediaTypeHeaderValue(contentType)
                 }
             };
-            return streamContent;
         }
 
         /// <summary>
@@ -248,9 +247,7 @@ namespace BRIVAVO.Communication
             if (response.IsSuccessStatusCode)
                 return;
 
-            var exception = new HttpRequestExceptionExt(response);
-            
-            throw exception;
+            throw new HttpRequestExceptionExt(response);
         }
     }
 }

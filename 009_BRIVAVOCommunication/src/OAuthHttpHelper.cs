@@ -199,7 +199,7 @@ namespace BRIVAVO.Communication
         public static StreamContent CreateFileContent(Stream stream, string fileName, string contentType)
         {
             string fileNameQuoted = "\"" + fileName + "\"";
-            var streamContent = new StreamContent(stream)
+            return new StreamContent(stream)
             {
                 Headers =
                 {
@@ -211,7 +211,6 @@ namespace BRIVAVO.Communication
                     ContentType = new MediaTypeHeaderValue(contentType)
                 }
             };
-            return streamContent;
         }
 
         /// <summary>
@@ -221,8 +220,7 @@ namespace BRIVAVO.Communication
         {
             if (!response.IsSuccessStatusCode)
             {
-                var exception = new HttpRequestExceptionExt(response);
-                throw exception;
+                throw new HttpRequestExceptionExt(response);
             }
         }
     }

@@ -18,7 +18,7 @@ namespace lanrefen.generated {
             // rejects it.
             var v = value as String;
             // Activator throws if T has no constructor that takes a single string.
-            return (v != null) ? (Object)(System.Activator.CreateInstance(typeof(T),v)) : base.ConvertFrom(context,culture,value);
+            return (v != null) ? System.Activator.CreateInstance(typeof(T),v) : base.ConvertFrom(context,culture,value);
         }
         public override Object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, Object value, Type destinationType) {
             if (destinationType != typeof(String)) return base.ConvertTo(context,culture,value,destinationType);

@@ -27,7 +27,7 @@ namespace lanrefen.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcCatalog from an existing SdcCatalog instance.
 		/// </summary>
-		public SdcCatalog(SdcCatalog source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcCatalog(SdcCatalog source) : base(source) {
 			// Clone is used here instead of sharing, so the copy owns separate unit and rich-type
 			// catalogs. The casts assume each Clone returns its own type.
 			Uq = (lanrefen.uq.v1_0_0.SdcUnitsAndQuantities) source.Uq.Clone();

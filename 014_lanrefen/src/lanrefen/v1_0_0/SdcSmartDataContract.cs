@@ -43,7 +43,7 @@ namespace lanrefen.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcSmartDataContract from an existing SdcSmartDataContract instance.
 		/// </summary>
-		public SdcSmartDataContract(SdcSmartDataContract source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcSmartDataContract(SdcSmartDataContract source) : base(source) {
 			// Each subschema is cloned, so changing one contract's catalog, file system,
 			// visualization, product, materials or test plan leaves the source untouched. A null
 			// member would throw here.

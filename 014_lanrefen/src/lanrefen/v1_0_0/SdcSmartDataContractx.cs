@@ -41,7 +41,7 @@ namespace lanrefen.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcSmartDataContractx from an existing SdcSmartDataContractx instance.
 		/// </summary>
-		public SdcSmartDataContractx(SdcSmartDataContractx source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcSmartDataContractx(SdcSmartDataContractx source) : base(source) {
 			// Same copy pattern as SdcSmartDataContract, with the workflow added. Each subschema
 			// is cloned into an independent object. The casts rely on each Clone returning its own
 			// type.

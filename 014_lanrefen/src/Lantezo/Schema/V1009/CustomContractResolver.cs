@@ -27,9 +27,7 @@ namespace Lantezo.Schema.V1009
         ///<inheritdoc cref="DefaultContractResolver"/>
         protected override JsonArrayContract CreateArrayContract(System.Type objectType)
         {
-            JsonArrayContract contract = base.CreateArrayContract(objectType);
-
-            return contract;
+            return base.CreateArrayContract(objectType);
         }
 
         #endregion

@@ -219,7 +219,7 @@ namespace Lantezo.Schema.V1009
 
 				// The child mount is mapped through the child instance's own clone map, so the
 				// link targets that instance's copy.
-				string childMountName = mapOriginalRefsToCloneRefs[(lanrefen.kg.v1_0_0.SdcNodeRef)connectionPair.Value[0].ChildMounts[0]].AsString;
+				string childMountName = mapOriginalRefsToCloneRefs[connectionPair.Value[0].ChildMounts[0]].AsString;
 				kinematicParent.Children.Add(new lanrefen.kg.v1_0_0.SdcNodeRef(childMountName));
 			}
 
@@ -289,9 +289,7 @@ namespace Lantezo.Schema.V1009
             );
 
 			// ToDictionary throws if two instances share the same instance ref.
-			var connections = connectionTuples.ToDictionary(entry => entry.Item1, entry => entry.Item2.ToArray());
-
-			return connections;
+			return connectionTuples.ToDictionary(entry => entry.Item1, entry => entry.Item2.ToArray());
 		}
 
 		public async Task<Dictionary<SdcComponentRef, SdcAbstractHardware>> GetSubPartsAsync()

@@ -186,7 +186,7 @@ namespace Lantezo.Schema.V1009
 		/// </summary>
 		public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
 		{
-				switch( value as object )
+				switch( value )
 				{
 					case null:
 						writer.WriteNull();

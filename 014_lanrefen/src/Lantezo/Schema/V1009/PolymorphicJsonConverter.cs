@@ -68,8 +68,7 @@ namespace Lantezo.Schema.V1009
             string discriminatorValue = (string)jsonObject[Discriminator];
             Type derivedType = GetDerivedType(objectType, discriminatorValue) ?? objectType;
 
-            Type type = derivedType;
-            JsonObjectContract contract = (JsonObjectContract) serializer.ContractResolver.ResolveContract(type);
+            JsonObjectContract contract = (JsonObjectContract) serializer.ContractResolver.ResolveContract(derivedType);
             // The resolved type needs a default constructor; otherwise DefaultCreator is null and
             // this throws.
             object instance = contract.DefaultCreator();

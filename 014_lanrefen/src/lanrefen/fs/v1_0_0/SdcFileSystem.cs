@@ -11,7 +11,7 @@ namespace lanrefen.fs.v1_0_0 {
 
 		public SdcFileSystem() {}
 
-		public SdcFileSystem(SdcFileSystem source) : base((lanrefen.generated.SdcBase) source) {}
+		public SdcFileSystem(SdcFileSystem source) : base(source) {}
 
 		// Create and return a copy of this object.
 		virtual public Object Clone() {

@@ -11,7 +11,7 @@ namespace lanrefen.fs.v1_0_0 {
 
 		public SdcFileURL() {}
 
-		public SdcFileURL(SdcFileURL source) : base((lanrefen.generated.SdcBase) source) {}
+		public SdcFileURL(SdcFileURL source) : base(source) {}
 
 		// Create and return a copy of this object.
 		virtual public Object Clone() {

@@ -11,7 +11,7 @@ namespace lanrefen.fs.v1_0_0 {
 
 		public SdcHasFiles() {}
 
-		public SdcHasFiles(SdcHasFiles source) : base((lanrefen.generated.SdcBase) source) {}
+		public SdcHasFiles(SdcHasFiles source) : base(source) {}
 
 		// Create and return a copy of this object.
 		public abstract Object Clone();

@@ -11,7 +11,7 @@ namespace lanrefen.mat.v1_0_0 {
 
 		public SdcMaterials() {}
 
-		public SdcMaterials(SdcMaterials source) : base((lanrefen.generated.SdcBase) source) {}
+		public SdcMaterials(SdcMaterials source) : base(source) {}
 
 		// Create and return a copy of this object.
 		virtual public Object Clone() {

@@ -28,7 +28,7 @@ namespace lanrefen.uq.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcCoherentUnitSystem from an existing SdcCoherentUnitSystem instance.
 		/// </summary>
-		public SdcCoherentUnitSystem(SdcCoherentUnitSystem source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcCoherentUnitSystem(SdcCoherentUnitSystem source) : base(source) {
 			Name = source.Name;
 			// New list of inherited names, so changes to it affect only this copy. Duplicates and
 			// order are kept exactly as in the source.

@@ -122,12 +122,10 @@ namespace lanrefen.vm.v1_0_0
     {
         public SdcToolComponentEnd DeRef(SdcToolComponentRef componentId, IDictionary<SdcToolComponentRef, SdcToolComponent> components)
         {
-            // The current instance is captured in a local so the lambda compares against it.
-            var self = this;
             // This throws KeyNotFoundException if componentId is absent, and
             // InvalidOperationException if no end matches. The == comparison is whatever SdcRef
             // defines.
-            return components[componentId].Ends.First(end => end.SdcToolComponentEndRef == self);
+            return components[componentId].Ends.First(end => end.SdcToolComponentEndRef == this);
         }
 
         public SdcToolComponentEndRef(SdcToolComponentEndRef source) : base(source) { }

@@ -30,7 +30,7 @@ namespace lanrefen.wf.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcMaterialsDataEnrichmentInputs from an existing SdcMaterialsDataEnrichmentInputs instance.
 		/// </summary>
-		public SdcMaterialsDataEnrichmentInputs(SdcMaterialsDataEnrichmentInputs source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcMaterialsDataEnrichmentInputs(SdcMaterialsDataEnrichmentInputs source) : base(source) {
 			// ToList makes a new list, so adding to or removing from it leaves the source
 			// unchanged. The SdcMaterialRef items themselves are shared between both copies.
 			MaterialsToEnrich = source.MaterialsToEnrich.ToList();

@@ -25,7 +25,7 @@ namespace lanrefen.wf.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcMaterialsDataEnrichmentOutputs from an existing SdcMaterialsDataEnrichmentOutputs instance.
 		/// </summary>
-		public SdcMaterialsDataEnrichmentOutputs(SdcMaterialsDataEnrichmentOutputs source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcMaterialsDataEnrichmentOutputs(SdcMaterialsDataEnrichmentOutputs source) : base(source) {
 			// ToDictionary builds a new map with the same keys and values. Because keys and values
 			// are immutable strings, the copy is fully independent of the source.
 			EstimatedProperties = source.EstimatedProperties.ToDictionary(entry => entry.Key, entry => entry.Value);

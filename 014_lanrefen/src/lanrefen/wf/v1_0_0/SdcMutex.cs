@@ -25,7 +25,7 @@ namespace lanrefen.wf.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcMutex from an existing SdcMutex instance.
 		/// </summary>
-		public SdcMutex(SdcMutex source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcMutex(SdcMutex source) : base(source) {
 			// The new list lets the two mutexes change membership independently. Duplicate or
 			// empty connection strings are copied as they are, since nothing here checks them.
 			Connections = source.Connections.ToList();

@@ -29,7 +29,7 @@ namespace lanrefen.wf.v1_0_0 {
 		/// <summary>
 		/// Create a new SdcWorkflow from an existing SdcWorkflow instance.
 		/// </summary>
-		public SdcWorkflow(SdcWorkflow source) : base((lanrefen.generated.SdcBase) source) {
+		public SdcWorkflow(SdcWorkflow source) : base(source) {
 			// All three maps are rebuilt, so adding or removing keys is independent of the source.
 			// The definitions, process instances and mutexes inside are shared objects, not
 			// clones.
