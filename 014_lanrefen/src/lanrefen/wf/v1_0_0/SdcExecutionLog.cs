@@ -29,7 +29,7 @@ namespace lanrefen.wf.v1_0_0 {
 		public string Type = "";
 
 		/// <summary>
-		/// The formal Python logging levelname for the log entry (ERROR|WARNING|HERALD|INFO).
+		/// The formal Python logging levelname for the log entry (ERROR|WARNING|DEBUG|INFO).
 		/// </summary>
 		[JsonProperty("levelname")]
 		public string Levelname = "";
