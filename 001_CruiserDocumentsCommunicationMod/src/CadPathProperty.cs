@@ -40,12 +40,10 @@ namespace Cruiser.Documents.Communication.Models
             // back as an instance with an empty CadPath.
             if (value == null) return null;
 
-            var property = new CadPathProperty
+            return new CadPathProperty
             {
                 CadPath = value
             };
-
-            return property;
         }
 
         public bool Equals(CadPathProperty other)

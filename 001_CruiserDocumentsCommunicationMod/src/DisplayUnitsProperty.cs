@@ -40,12 +40,10 @@ namespace Cruiser.Documents.Communication.Models
             // is written as empty and read back as null.
             if (string.IsNullOrEmpty(value)) return null;
 
-            var property = new DisplayUnitsProperty
+            return new DisplayUnitsProperty
             {
                 DisplayUnits = value
             };
-
-            return property;
         }
 
         public bool Equals(DisplayUnitsProperty other)

@@ -42,12 +42,10 @@ namespace Cruiser.Documents.Communication.Models
 
             if (string.IsNullOrEmpty(value)) return null;
 
-            var property = new EvaluationMethodProperty
+            return new EvaluationMethodProperty
             {
                 EvaluationMethod = value
             };
-
-            return property;
         }
 
         public bool Equals(EvaluationMethodProperty other)

@@ -42,12 +42,10 @@ namespace Cruiser.Documents.Communication.Models
             // null.
             if (string.IsNullOrEmpty(value)) return null;
 
-            var property = new ProjectNameProperty
+            return new ProjectNameProperty
             {
                 ProjectName = value
             };
-
-            return property;
         }
 
         public bool Equals(ProjectNameProperty other)

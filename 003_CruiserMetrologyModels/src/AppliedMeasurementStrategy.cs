@@ -112,20 +112,20 @@ namespace Cruiser.Metrology.Models
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer) {
             // Properties are matched by name ignoring case, so "featureid" and "FeatureId" both
             // bind; if two properties differ only by case, the first one in document order wins.
-            List<JProperty> jobject = JObject.Load(reader).Properties().ToList();
+            List<JProperty> properties = JObject.Load(reader).Properties().ToList();
 
             // FeatureId, Id and StrategyId are read with Find and a direct cast, so a missing
             // property throws a NullReferenceException rather than a serialization error naming
             // the field.
             return new AppliedMeasurementStrategy {
-                FeatureId = (int)jobject.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.FeatureId), StringComparison.InvariantCultureIgnoreCase)).Value,
-                SurfaceSetId = (int?)jobject.FirstOrDefault(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.SurfaceSetId), StringComparison.InvariantCultureIgnoreCase))?.Value,
-                Id = (int)jobject.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.Id), StringComparison.InvariantCultureIgnoreCase)).Value,
-                StrategyId = (Guid)jobject.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.StrategyId), StringComparison.InvariantCultureIgnoreCase)).Value,
-                Name = (string)jobject.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.Name), StringComparison.InvariantCultureIgnoreCase))?.Value,
-                Parameters = ReadParameters(jobject.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.Parameters), StringComparison.InvariantCultureIgnoreCase))?.Value),
-                RelativeStrategyId = (int?)jobject.FirstOrDefault(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.RelativeStrategyId), StringComparison.InvariantCultureIgnoreCase))?.Value,
-                SensorType = (string) jobject.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.SensorType), StringComparison.InvariantCultureIgnoreCase))?.Value
+                FeatureId = (int)properties.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.FeatureId), StringComparison.InvariantCultureIgnoreCase)).Value,
+                SurfaceSetId = (int?)properties.FirstOrDefault(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.SurfaceSetId), StringComparison.InvariantCultureIgnoreCase))?.Value,
+                Id = (int)properties.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.Id), StringComparison.InvariantCultureIgnoreCase)).Value,
+                StrategyId = (Guid)properties.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.StrategyId), StringComparison.InvariantCultureIgnoreCase)).Value,
+                Name = (string)properties.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.Name), StringComparison.InvariantCultureIgnoreCase))?.Value,
+                Parameters = ReadParameters(properties.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.Parameters), StringComparison.InvariantCultureIgnoreCase))?.Value),
+                RelativeStrategyId = (int?)properties.FirstOrDefault(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.RelativeStrategyId), StringComparison.InvariantCultureIgnoreCase))?.Value,
+                SensorType = (string) properties.Find(p => String.Equals(p.Name, nameof(AppliedMeasurementStrategy.SensorType), StringComparison.InvariantCultureIgnoreCase))?.Value
             };
         }
 
@@ -141,7 +141,7 @@ namespace Cruiser.Metrology.Models
             // Reloading through CreateReader throws if Parameters is not a JSON object, so an
             // array or primitive value here fails the whole strategy.
             JObject jobject = JObject.Load(parameters.CreateReader());
-            Dictionary<string, object> guids = new Dictionary<string, object>();
+            Dictionary<string, object> typedValues = new Dictionary<string, object>();
             // Deserializing into object leaves nested arrays and objects as JArray and JObject,
             // which is what the switch below relies on to spot them; plain numbers come back as
             // long or double, and strings as string.
@@ -153,16 +153,12 @@ namespace Cruiser.Metrology.Models
                 // Stays null when no rule matches, which leaves the untyped value from the
                 // dictionary in place.
                 object value = null;
-                JArray jarray;
-                JObject jitem;
 
                 // Typed results are collected in a separate dictionary because changing the
                 // dictionary while enumerating it would throw.
                 switch (dictionaryItem.Value) {
                     // Parameters can be a collection of JSON serialized POCOs or a single JSON serialized POCO.
-                    case JArray ja:
-                        jarray = ja;
-
+                    case JArray jarray:
                         // Order matters: Hits are checked first because a hit array can never
                         // match the point or vector schemas, while the point and vector schemas
                         // are tested only on bare coordinate objects.
@@ -199,9 +195,7 @@ namespace Cruiser.Metrology.Models
                         }
 
                         break;
-                    case JObject jo:
-                        jitem = jo;
-
+                    case JObject jitem:
                         // An object that matches none of the three schemas stays a JObject in the
                         // returned dictionary.
                         if (jitem.IsValid(HitSchema)) {
@@ -220,14 +214,14 @@ namespace Cruiser.Metrology.Models
                     value = result;
 
                 if(value != null)
-                    guids.Add(dictionaryItem.Key, value);
+                    typedValues.Add(dictionaryItem.Key, value);
             }
 
             // Overwrite default dictionary values with the JSON strongly-typed objects
-            foreach (KeyValuePair<string, object> guid in guids) {
+            foreach (KeyValuePair<string, object> typedValue in typedValues) {
                 // Keys from the second dictionary all exist in the first, so the indexer only ever
                 // replaces values and never adds keys.
-                dictionary[guid.Key] = guid.Value;
+                dictionary[typedValue.Key] = typedValue.Value;
             }
 
             return dictionary;

@@ -16,14 +16,14 @@ public class GuidIdJsonConverter<T> : JsonConverter<T> where T : struct
     public override void WriteJson(JsonWriter writer, T value, JsonSerializer serializer)
     {
         // retrieve public instance Guid field. Field name must be "AsString".
-        var property = typeof(T).GetField("AsString");
-        if (property == null)
+        var field = typeof(T).GetField("AsString");
+        if (field == null)
         {
             throw new JsonSerializationException("No source AsString field");
         }
         
         // Properly serialize the value to JSon
-        writer.WriteValue((Guid)property.GetValue(value));
+        writer.WriteValue((Guid)field.GetValue(value));
     }
 
     // Read value from Json and put properly serialized value into destination struct
@@ -33,8 +33,8 @@ public class GuidIdJsonConverter<T> : JsonConverter<T> where T : struct
         // an unboxed T would change a temporary copy instead.
         object obj = Activator.CreateInstance<T>();
         // retrieve public instance Guid field. Field name must be "AsString".
-        var property = typeof(T).GetField("AsString");
-        if (property == null)
+        var field = typeof(T).GetField("AsString");
+        if (field == null)
         {
             throw new JsonSerializationException("No source AsString field");
         }
@@ -43,7 +43,7 @@ public class GuidIdJsonConverter<T> : JsonConverter<T> where T : struct
         // valid Guid throws a FormatException.
         var parsed = Guid.Parse((string)reader.Value);
         // Set the reflected value - should be dynamically typed to the struct
-        property.SetValue(obj, parsed);
+        field.SetValue(obj, parsed);
         // Cast back to base type
         return (T)obj;
     }

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using ISdc__Ref = lanrefen.generated.SdcRef;
+using SdcRef = lanrefen.generated.SdcRef;
 
 namespace Lantezo.Hardware.Models;
 
 /// <summary>
 /// Class that allows multiple elements of a type to be passed to a ObjectService action in one request
 /// </summary>
-public class RequestList<TRef, TReferredType> where TRef : ISdc__Ref
+public class RequestList<TRef, TReferredType> where TRef : SdcRef
 {
     [Newtonsoft.Json.JsonRequired]
     public IEnumerable<TRef> ComponentTypeList { get; set; }

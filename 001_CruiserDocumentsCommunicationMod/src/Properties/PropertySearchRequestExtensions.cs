@@ -45,8 +45,7 @@ namespace Cruiser.Documents.Communication.Models.Properties
             }
             // Under And, every query's field name must appear in the matches; the join compares
             // names exactly, so case differences between a query and the matched name fail here.
-            bool equalSizes = request.Queries.GroupJoin(accumulatedMatches, query => query.FieldName, field => field, (query, matchGroup) => new { query, matchGroup }).SelectMany(f => f.matchGroup.DefaultIfEmpty(null), (f, item) => item).All(value => value != null);
-            return equalSizes;
+            return request.Queries.GroupJoin(accumulatedMatches, query => query.FieldName, field => field, (query, matchGroup) => new { query, matchGroup }).SelectMany(f => f.matchGroup.DefaultIfEmpty(null), (f, item) => item).All(value => value != null);
         }
 
         private static IEnumerable<string> FindNotEqualMissingFields(IEnumerable<Query> queries, IList<PropertyField> fields)

@@ -54,10 +54,10 @@ namespace Lantezo.Hardware.Models.StreamRegex
             get
             {
                 _memoryStream.Seek(index,SeekOrigin.Begin);
-                int temp = _memoryStream.ReadByte();
+                int value = _memoryStream.ReadByte();
                 // ReadByte returns -1 past the end, so an index at or beyond Count throws.
-                if(temp == -1) throw new ArgumentOutOfRangeException("index");
-                return (byte)temp;
+                if(value == -1) throw new ArgumentOutOfRangeException("index");
+                return (byte)value;
             }
         }
 

@@ -26,8 +26,7 @@ namespace Lantezo.Hardware.Models.StreamRegex
         public override object ReadJson(JsonReader reader, Type objectType, object? existingValue,
             JsonSerializer serializer)
         {
-            string patternString = (string)reader.Value!;
-            return _compiler.Compile(patternString);
+            return _compiler.Compile((string)reader.Value!);
         }
 
         public override bool CanConvert(Type objectType)

@@ -35,9 +35,7 @@ namespace JsonConverterFromStream
             // reaching the caller.
             try
             {
-                var metilDocument = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<MetilDocumentTemp>(metilStream);
-
-                return metilDocument;
+                return Lantezo.Schema.V1009.JsonConvert.DeserializeObject<MetilDocumentTemp>(metilStream);
             }
             catch(Exception ex)
             {
@@ -55,9 +53,7 @@ namespace JsonConverterFromStream
             // Returns null when the text cannot be parsed into an AnalysisDocument.
             try
             {
-                var analysisDocument = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<AnalysisDocument>(analysisStream);
-
-                return analysisDocument;
+                return Lantezo.Schema.V1009.JsonConvert.DeserializeObject<AnalysisDocument>(analysisStream);
             }
             catch(Exception ex)
             {
@@ -75,9 +71,7 @@ namespace JsonConverterFromStream
             // Returns null when the text cannot be parsed into Metadata.
             try
             {
-                var metadata = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<Metadata>(metadataStream);
-
-                return metadata;
+                return Lantezo.Schema.V1009.JsonConvert.DeserializeObject<Metadata>(metadataStream);
             }
             catch(Exception ex)
             {
@@ -98,8 +92,7 @@ namespace JsonConverterFromStream
             {
                 // Both a JSON null and a repeated Key throw here, and the catch turns either into
                 // a null result, so one duplicate drops the whole list.
-                var probeList = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<List<KeyValuePair<string,string>>>(probeListStream).ToDictionary(x => x.Key, x => x.Value);
-                return probeList;
+                return Lantezo.Schema.V1009.JsonConvert.DeserializeObject<List<KeyValuePair<string,string>>>(probeListStream).ToDictionary(x => x.Key, x => x.Value);
             }
             catch(Exception ex)
             {
@@ -117,9 +110,7 @@ namespace JsonConverterFromStream
             {
                 // Duplicate keys in the JSON object are not rejected here; any parse failure
                 // returns null.
-                var machineList = Lantezo.Schema.V1009.JsonConvert.DeserializeObject<Dictionary<string, string>>(machineListStream);
-
-                return machineList;
+                return Lantezo.Schema.V1009.JsonConvert.DeserializeObject<Dictionary<string, string>>(machineListStream);
             }
             catch(Exception ex)
             {
