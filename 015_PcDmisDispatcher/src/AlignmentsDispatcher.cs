@@ -45,7 +45,6 @@ namespace PcDmisDispatcher
     public static Element CreateAlignment(MetILInstruction instruction, List<string> refGuids)
     {
       Element result = null;
-      var entryPoint = instruction.AdditionalParameters["EntryPointName"];
       // The stored entry point name includes its surrounding double quotes, so the comparison text
       // must keep them too.
       if(instruction.AdditionalParameters["EntryPointName"] == "\"StaticAlignment\"")
@@ -69,14 +68,14 @@ namespace PcDmisDispatcher
       Element result = null;
       // A static alignment is produced only when the transform differs from identity; an identity
       // transform yields null.
-      if(getInstructionProperties(instruction))
+      if(HasNonIdentityTransform(instruction))
       {
         result = CreateRecallAlignment("aln" + counter++);
       }
       return result;
     }
 
-    private static bool getInstructionProperties(MetILInstruction instruction)
+    private static bool HasNonIdentityTransform(MetILInstruction instruction)
     {
       // Both parameters are JSON text: the offset an object with X, Y and Z, the matrix an array
       // of nine numbers, row after row.
@@ -105,12 +104,12 @@ namespace PcDmisDispatcher
     private static Element CreateRecallAlignment(MetILInstruction instruction)
     {
       Element result = null;
-      var def = instruction.AdditionalParameters["AssetId"];
+      var assetId = instruction.AdditionalParameters["AssetId"];
       // Any conversion failure yields null instead of an exception, the same as an unknown entry
       // point.
       try
       {
-        string alignmentName = Convert.ToString(def);
+        string alignmentName = Convert.ToString(assetId);
         result = RecallAlignment("", alignmentName, AlignIntExtTypeEnum.External);
       }
       catch(Exception)
@@ -285,7 +284,7 @@ namespace PcDmisDispatcher
       var bfAction = new AlignByBestfit3D
       {
         AutofitConstraint = AutofitConstraintEnum.ROTANDTRANS,
-        BestFitMathType = AlignBesifitMathTypeEnum.LEAST_SQR,
+        BestFitMathType = AlignBestfitMathTypeEnum.LEAST_SQR,
         CreateWeights = false,
         UseScaling = true,
         Scaling = 1,

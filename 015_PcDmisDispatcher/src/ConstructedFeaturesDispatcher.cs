@@ -44,7 +44,7 @@ namespace PcDmisDispatcher
                 CutoffWavelength = 0.0,
 
                 TwoDThreeDType = Enum.TwoDThreeDTypeEnum.ThreeD,
-                BestFitMathType = Enum.BesifitMathTypeEnum.LEAST_SQR
+                BestFitMathType = Enum.BestfitMathTypeEnum.LEAST_SQR
             };
 
             // Duplicate ids are added as given, and an empty list leaves the feature with no
@@ -162,7 +162,7 @@ namespace PcDmisDispatcher
 
             sphere.ConstructedMethod = new ConstructedMethods.CylinderConeSphereBestFitMethod()
             {
-                BestFitMathType = Enum.BesifitMathTypeEnum.LEAST_SQR
+                BestFitMathType = Enum.BestfitMathTypeEnum.LEAST_SQR
             };
 
             foreach (var refId in refIds)
@@ -196,7 +196,7 @@ namespace PcDmisDispatcher
 
             cylinder.ConstructedMethod = new ConstructedMethods.CylinderConeSphereBestFitMethod()
             {
-                BestFitMathType = Enum.BesifitMathTypeEnum.LEAST_SQR
+                BestFitMathType = Enum.BestfitMathTypeEnum.LEAST_SQR
             };
 
             foreach (var refId in refIds)
@@ -233,7 +233,7 @@ namespace PcDmisDispatcher
 
             cone.ConstructedMethod = new ConstructedMethods.CylinderConeSphereBestFitMethod()
             {
-                BestFitMathType = Enum.BesifitMathTypeEnum.LEAST_SQR
+                BestFitMathType = Enum.BestfitMathTypeEnum.LEAST_SQR
             };
 
             foreach (var refId in refIds)

@@ -3,7 +3,6 @@ namespace PcDmisDispatcher.Alignments
     using PCDLRN;
     using System;
     using System.Collections.Generic;
-    using ICmd = PCDLRN;
 
     /// <summary>
     /// Editable form of best-fit alignment commands. It can read and write ALIGN_BESTFIT,
@@ -56,40 +55,40 @@ namespace PcDmisDispatcher.Alignments
         }
         public override bool FromPcdmisCommand(Command cmd)
         {
-            if (cmd.Type != ICmd.OBTYPE.ALIGN_BESTFIT && cmd.Type != ICmd.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != ICmd.OBTYPE.ALIGN_GRID_BESTFIT)
+            if (cmd.Type != PCDLRN.OBTYPE.ALIGN_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_GRID_BESTFIT)
             {
                 return false;
             }
 
             // Toggle value 2 means on, and any other value is read as off.
-            showIDs = cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0) == 2 ? true : false;
-            showDetails = cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0) == 2 ? true : false;
-            createWeights = cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0) == 2 ? true : false;
+            showIDs = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0) == 2 ? true : false;
+            showDetails = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0) == 2 ? true : false;
+            createWeights = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0) == 2 ? true : false;
             // When parsing fails, TryParse writes 0 into the field rather than keeping the earlier
             // value.
-            double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_USER_DELTA, 0), out deviationThreshold);
-            iterateAndRePierceCAD = cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0) == 2 ? true : false;
-            double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING_SEARCH_TOL, 0), out cadTolerance);
-            int.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_MAX_ITERATIONS, 0), out numberOfIterations);
+            double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_USER_DELTA, 0), out deviationThreshold);
+            iterateAndRePierceCAD = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0) == 2 ? true : false;
+            double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING_SEARCH_TOL, 0), out cadTolerance);
+            int.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_MAX_ITERATIONS, 0), out numberOfIterations);
 
             return true;
         }
 
         public override bool ToPcdmisCommand(ref Command cmd)
         {
-            if (cmd.Type != ICmd.OBTYPE.ALIGN_BESTFIT && cmd.Type != ICmd.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != ICmd.OBTYPE.ALIGN_GRID_BESTFIT)
+            if (cmd.Type != PCDLRN.OBTYPE.ALIGN_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_GRID_BESTFIT)
             {
                 return false;
             }
 
             // Booleans are written as toggle 2 for on and 1 for off, matching how they are read.
-            cmd.SetToggleString(showIDs ? 2 : 1, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0);
-            cmd.SetToggleString(showDetails ? 2 : 1, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0);
-            cmd.SetToggleString(createWeights ? 2 : 1, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0);
-            cmd.PutText(deviationThreshold.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_USER_DELTA, 0);
-            cmd.SetToggleString(iterateAndRePierceCAD ? 2 : 1, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0);
-            cmd.PutText(cadTolerance.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING_SEARCH_TOL, 0);
-            cmd.PutText(numberOfIterations.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_MAX_ITERATIONS, 0);
+            cmd.SetToggleString(showIDs ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0);
+            cmd.SetToggleString(showDetails ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0);
+            cmd.SetToggleString(createWeights ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0);
+            cmd.PutText(deviationThreshold.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_USER_DELTA, 0);
+            cmd.SetToggleString(iterateAndRePierceCAD ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0);
+            cmd.PutText(cadTolerance.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING_SEARCH_TOL, 0);
+            cmd.PutText(numberOfIterations.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_MAX_ITERATIONS, 0);
 
             return true;
         }

@@ -12,7 +12,7 @@ public class AlignByBestfit2D : AlignByBestfit
     private double offset3;
     private double angleOffset;
     private PcDmisDispatcher.Enum.AxisType axis = PcDmisDispatcher.Enum.AxisType.ZPLUS;
-    private AlignBesifitMathTypeEnum bestFitMathType = AlignBesifitMathTypeEnum.LEAST_SQR;
+    private AlignBestfitMathTypeEnum bestFitMathType = AlignBestfitMathTypeEnum.LEAST_SQR;
     private AutofitConstraintEnum autofitConstraint = AutofitConstraintEnum.ROTANDTRANS;
     private List<BestfitAlignFeature> featureList = new List<BestfitAlignFeature>();
 
@@ -23,7 +23,7 @@ public class AlignByBestfit2D : AlignByBestfit
         set => axis = value;
     }
 
-    public AlignBesifitMathTypeEnum BestFitMathType
+    public AlignBestfitMathTypeEnum BestFitMathType
     {
         get => bestFitMathType;
         set => bestFitMathType = value;
@@ -80,7 +80,7 @@ public class AlignByBestfit2D : AlignByBestfit
     public AlignByBestfit2D()
     {
         axis = PcDmisDispatcher.Enum.AxisType.ZPLUS;
-        bestFitMathType = AlignBesifitMathTypeEnum.LEAST_SQR;
+        bestFitMathType = AlignBestfitMathTypeEnum.LEAST_SQR;
         useScaling = false;
         scaling = 0.0;
         autofitConstraint = AutofitConstraintEnum.ROTANDTRANS;
@@ -119,7 +119,7 @@ public class AlignByBestfit2D : AlignByBestfit
         if (base.FromPcdmisCommand(cmd))
         {
             axis = (PcDmisDispatcher.Enum.AxisType)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_AXIS_2D, 0);
-            bestFitMathType = (AlignBesifitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
+            bestFitMathType = (AlignBestfitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
             // The toggle is read as true only when its value is exactly 2. Any other value,
             // including 1, means scaling is off, matching the 2/1 pair written back.
             useScaling = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0) == 2;
@@ -191,7 +191,7 @@ public class AlignByBestfit2D : AlignByBestfit
         if (base.ToPcdmisCommand(ref cmd))
         {
             // Enum values are written as their integer toggle numbers, so the numbering of
-            // AxisType, AlignBesifitMathTypeEnum and AutofitConstraintEnum must match the toggle
+            // AxisType, AlignBestfitMathTypeEnum and AutofitConstraintEnum must match the toggle
             // order of the command.
             cmd.SetToggleString((int)bestFitMathType, PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
             cmd.SetToggleString((int)axis, PCDLRN.ENUM_FIELD_TYPES.F_AXIS_2D, 0);
@@ -306,12 +306,12 @@ public class AlignByBestfit3D : AlignByBestfit
     private double angleOffset1;
     private double angleOffset2;
     private double angleOffset3;
-    private AlignBesifitMathTypeEnum bestFitMathType = AlignBesifitMathTypeEnum.LEAST_SQR;
+    private AlignBestfitMathTypeEnum bestFitMathType = AlignBestfitMathTypeEnum.LEAST_SQR;
     private AutofitConstraintEnum autofitConstraint = AutofitConstraintEnum.ROTANDTRANS;
     private List<BestfitAlignFeature> featureList = new List<BestfitAlignFeature>();
 
     // 3D特有属性
-    public AlignBesifitMathTypeEnum BestFitMathType
+    public AlignBestfitMathTypeEnum BestFitMathType
     {
         get => bestFitMathType;
         set => bestFitMathType = value;
@@ -379,7 +379,7 @@ public class AlignByBestfit3D : AlignByBestfit
 
     public AlignByBestfit3D()
     {
-        bestFitMathType = AlignBesifitMathTypeEnum.LEAST_SQR;
+        bestFitMathType = AlignBestfitMathTypeEnum.LEAST_SQR;
         useScaling = false;
         scaling = 0.0;
         autofitConstraint = AutofitConstraintEnum.ROTANDTRANS;
@@ -421,7 +421,7 @@ public class AlignByBestfit3D : AlignByBestfit
             // The 3D command is read and written through the fields named F_MATH_2D and
             // F_CONSTRAINTS_2D, the same as in the 2D class. Keep the reader and writer in step if
             // these fields change.
-            bestFitMathType = (AlignBesifitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
+            bestFitMathType = (AlignBestfitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
             // A scale that does not parse becomes 0.0.
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_SCALE, 0), out scaling);
             autofitConstraint = (AutofitConstraintEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_CONSTRAINTS_2D, 0);

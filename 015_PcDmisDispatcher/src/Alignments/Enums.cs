@@ -4,7 +4,7 @@ namespace PcDmisDispatcher.Alignments
     /// Values start at 1, so default(...) is 0, which names no member. bestfitAlignMethod and
     /// bestfitAlignFreedom repeat these numbers.
     /// </summary>
-    public enum AlignBesifitMathTypeEnum
+    public enum AlignBestfitMathTypeEnum
     {
         LEAST_SQR = 1,
         VECTOR_LST_SQR = 2,

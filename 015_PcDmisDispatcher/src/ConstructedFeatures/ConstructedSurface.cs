@@ -5,7 +5,6 @@ namespace PcDmisDispatcher.ConstructedFeatures
     using System.Collections.Generic;
     using PcDmisDispatcher.Enum;
     using PcDmisDispatcher.Interfaces;
-    using ICmd = PCDLRN;
 
     /// <summary>
     /// Editable form of a constructed surface command; converts to and from MEAS_CONST_SURF_FEATURE
@@ -58,7 +57,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
         ThinningTypeEnum thinningType = ThinningTypeEnum.Tolerance;
         public override List<OBTYPE> SupportedCommandTypes
         {
-            get { return new List<OBTYPE>() { ICmd.OBTYPE.MEAS_CONST_SURF_FEATURE }; }
+            get { return new List<OBTYPE>() { PCDLRN.OBTYPE.MEAS_CONST_SURF_FEATURE }; }
         }
 
         public ConstructedSurface() { intialize(); }
@@ -137,7 +136,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
         public override bool FromPcdmisCommand(Command cmd)
         {
-            if (cmd.Type != ICmd.OBTYPE.MEAS_CONST_SURF_FEATURE)
+            if (cmd.Type != PCDLRN.OBTYPE.MEAS_CONST_SURF_FEATURE)
             {
                 return false;
             }
@@ -149,17 +148,17 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // The toggle value is cast straight to the enum, so CurveTypeEnum values must match
             // the command's toggle indices.
-            CurveType = (CurveTypeEnum)cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_PARAM, 0);
+            CurveType = (CurveTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_PARAM, 0);
 
             // TryParse leaves the field at 0 when the text does not parse, so a bad value reads
             // back as zero with no error.
-            double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 1),
+            double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 1),
                             out thinningTolerance1);
 
-            double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 2),
+            double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 2),
                 out thinningTolerance2);
 
-            ThinningType = (ThinningTypeEnum)cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_PROMPT_PARAM, 0);
+            ThinningType = (ThinningTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_PROMPT_PARAM, 0);
 
             // Raw field ids 319, 318 and 320 hold the V hits, U hits and fit point count;
             // ToPcdmisCommand writes the same ids, so both must change together.
@@ -172,7 +171,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
         public override bool ToPcdmisCommand(ref Command cmdPcdmis)
         {
-            if (cmdPcdmis.Type != ICmd.OBTYPE.MEAS_CONST_SURF_FEATURE)
+            if (cmdPcdmis.Type != PCDLRN.OBTYPE.MEAS_CONST_SURF_FEATURE)
             {
                 return false;
             }
@@ -191,10 +190,10 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
 
             //set unique parameters
-            cmdPcdmis.SetToggleString((int)CurveType, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_PARAM, 0);
-            cmdPcdmis.PutText(ThinningTolerance1.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 1);
-            cmdPcdmis.PutText(ThinningTolerance2.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 2);
-            cmdPcdmis.SetToggleString((int)ThinningType, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_PROMPT_PARAM, 0);
+            cmdPcdmis.SetToggleString((int)CurveType, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_PARAM, 0);
+            cmdPcdmis.PutText(ThinningTolerance1.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 1);
+            cmdPcdmis.PutText(ThinningTolerance2.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_NUMERIC_PARAM, 2);
+            cmdPcdmis.SetToggleString((int)ThinningType, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_PROMPT_PARAM, 0);
 
             cmdPcdmis.PutText(VHits.ToString(), (ENUM_FIELD_TYPES)319, 0);
             cmdPcdmis.PutText(UHits.ToString(), (ENUM_FIELD_TYPES)318, 0);
@@ -208,11 +207,11 @@ namespace PcDmisDispatcher.ConstructedFeatures
                 // With an id map, each reference id is swapped for the ID of the mapped command,
                 // or kept unchanged if it is not in the map.
                 string refName = GetCommandNameByCommandId(RefIds[i]);
-                cmdPcdmis.PutText(refName, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_ITEM_LIST, i + 1);
+                cmdPcdmis.PutText(refName, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_ITEM_LIST, i + 1);
             }
 
             // user defined theoreticals
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
 
             return true;
         }
@@ -229,7 +228,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
             this.PartProgram = partProgram;
             // PartProgram is set before the command is filled, so reference names can be looked up
             // during ToPcdmisCommand.
-            Command cmd = partProgram.Commands.Add(ICmd.OBTYPE.MEAS_CONST_SURF_FEATURE, true);
+            Command cmd = partProgram.Commands.Add(PCDLRN.OBTYPE.MEAS_CONST_SURF_FEATURE, true);
             ToPcdmisCommand(ref cmd);
 
             return cmd;

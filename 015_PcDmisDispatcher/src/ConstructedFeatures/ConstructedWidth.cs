@@ -7,7 +7,6 @@ namespace PcDmisDispatcher.ConstructedFeatures
     using PcDmisDispatcher.Features;
     using PcDmisDispatcher.Interfaces;
     using IPoint = PcDmisDispatcher.Interfaces.IPoint;
-    using ICmd = PCDLRN;
 
 
     /// <summary>
@@ -68,7 +67,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
         public override List<OBTYPE> SupportedCommandTypes
         {
-            get { return new List<OBTYPE>() { ICmd.OBTYPE.MEAS_CONST_WIDTH2D_FEATURE, ICmd.OBTYPE.MEAS_CONST_WIDTH3D_FEATURE }; }
+            get { return new List<OBTYPE>() { PCDLRN.OBTYPE.MEAS_CONST_WIDTH2D_FEATURE, PCDLRN.OBTYPE.MEAS_CONST_WIDTH3D_FEATURE }; }
         }
         public ConstructedWidth() { initialize(); }
 
@@ -152,11 +151,11 @@ namespace PcDmisDispatcher.ConstructedFeatures
         /// </summary>
         public override bool FromPcdmisCommand(Command cmd)
         {
-            if (cmd.Type == ICmd.OBTYPE.MEAS_CONST_WIDTH3D_FEATURE)
+            if (cmd.Type == PCDLRN.OBTYPE.MEAS_CONST_WIDTH3D_FEATURE)
             {
                 Type = ConstructedWidthTypeEnum.CONST_WIDTH3D_FEATURE;
             }
-            else if (cmd.Type == ICmd.OBTYPE.MEAS_CONST_WIDTH2D_FEATURE)
+            else if (cmd.Type == PCDLRN.OBTYPE.MEAS_CONST_WIDTH2D_FEATURE)
             {
                 Type = ConstructedWidthTypeEnum.CONST_WIDTH2D_FEATURE;
             }
@@ -174,30 +173,30 @@ namespace PcDmisDispatcher.ConstructedFeatures
             // axes parse; otherwise any earlier value is kept.
             if (CoordinateType == CoordinateTypeEnum.POLAR)
             {
-                if (double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS, 0), out x)
-                    && double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS, 0), out y)
-                    && double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS, 0), out z)
+                if (double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS, 0), out x)
+                    && double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS, 0), out y)
+                    && double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS, 0), out z)
                     )
                 {
                     TheoRAH = new Point(x, y, z);
                 }
 
-                if (double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS_MEAS, 0), out x)
-                    && double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS_MEAS, 0), out y)
-                    && double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS_MEAS, 0), out z)
+                if (double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS_MEAS, 0), out x)
+                    && double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS_MEAS, 0), out y)
+                    && double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS_MEAS, 0), out z)
                     )
                 {
                     MeasRAH = new Point(x, y, z);
                 }
             }
 
-            double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_NOMINAL, 0), out theoLength);
-            double.TryParse(cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_MEASURED, 0), out measLength);
+            double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_NOMINAL, 0), out theoLength);
+            double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_MEASURED, 0), out measLength);
             // Enum.Parse throws if the text is not an InOutTypeEnum name. Matching is case
             // sensitive.
-            InOutType = (InOutTypeEnum)Enum.Parse(typeof(InOutTypeEnum), cmd.GetText(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_EDGEPOINT_SELECT, 0));
-            BestFitMathType1 = (ConstructedWidthBestfitType1Enum)cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 1);
-            BestFitMathType2 = (ConstructedWidthBestfitType2Enum)cmd.get_GetToggleValue(ICmd.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 2);
+            InOutType = (InOutTypeEnum)Enum.Parse(typeof(InOutTypeEnum), cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_EDGEPOINT_SELECT, 0));
+            BestFitMathType1 = (ConstructedWidthBestfitType1Enum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 1);
+            BestFitMathType2 = (ConstructedWidthBestfitType2Enum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 2);
 
             return true;
         }
@@ -218,29 +217,29 @@ namespace PcDmisDispatcher.ConstructedFeatures
             // FromPcdmisCommand reads them only in polar.
             if (TheoRAH != null)
             {
-                cmdPcdmis.PutText(TheoRAH.X.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS, 0);
-                cmdPcdmis.PutText(TheoRAH.Y.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS, 0);
-                cmdPcdmis.PutText(TheoRAH.Z.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS, 0);
+                cmdPcdmis.PutText(TheoRAH.X.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS, 0);
+                cmdPcdmis.PutText(TheoRAH.Y.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS, 0);
+                cmdPcdmis.PutText(TheoRAH.Z.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS, 0);
 
             }
             if (MeasRAH != null)
             {
-                cmdPcdmis.PutText(MeasRAH.X.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS_MEAS, 0);
-                cmdPcdmis.PutText(MeasRAH.Y.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS_MEAS, 0);
-                cmdPcdmis.PutText(MeasRAH.Z.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS_MEAS, 0);
+                cmdPcdmis.PutText(MeasRAH.X.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_XAXIS_MEAS, 0);
+                cmdPcdmis.PutText(MeasRAH.Y.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_YAXIS_MEAS, 0);
+                cmdPcdmis.PutText(MeasRAH.Z.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_ZAXIS_MEAS, 0);
             }
 
-            cmdPcdmis.PutText((TheoLength).ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_NOMINAL, 0);
-            cmdPcdmis.PutText((MeasLength).ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_MEASURED, 0);
+            cmdPcdmis.PutText((TheoLength).ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_NOMINAL, 0);
+            cmdPcdmis.PutText((MeasLength).ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_MEASURED, 0);
             // Edge point select is written twice, first as enum name text and then as a toggle
             // index, so the enum values must match the toggle indices.
-            cmdPcdmis.PutText(InOutType.ToString(), ICmd.ENUM_FIELD_TYPES.FLD_TYPE_EDGEPOINT_SELECT, 0);
-            cmdPcdmis.SetToggleString((int)InOutType, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_EDGEPOINT_SELECT, 0);
-            cmdPcdmis.SetToggleString((int)BestFitMathType1, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 1);
-            cmdPcdmis.SetToggleString((int)BestFitMathType2, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 2);
+            cmdPcdmis.PutText(InOutType.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_EDGEPOINT_SELECT, 0);
+            cmdPcdmis.SetToggleString((int)InOutType, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_EDGEPOINT_SELECT, 0);
+            cmdPcdmis.SetToggleString((int)BestFitMathType1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 1);
+            cmdPcdmis.SetToggleString((int)BestFitMathType2, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 2);
 
             // user defined theoreticals
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, ICmd.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
 
             return true;
         }
@@ -258,11 +257,11 @@ namespace PcDmisDispatcher.ConstructedFeatures
             // returned.
             if (Type == ConstructedWidthTypeEnum.CONST_WIDTH3D_FEATURE)
             {
-                cmd = partProgram.Commands.Add(ICmd.OBTYPE.MEAS_CONST_WIDTH3D_FEATURE, true);
+                cmd = partProgram.Commands.Add(PCDLRN.OBTYPE.MEAS_CONST_WIDTH3D_FEATURE, true);
             }
             else if (Type == ConstructedWidthTypeEnum.CONST_WIDTH2D_FEATURE)
             {
-                cmd = partProgram.Commands.Add(ICmd.OBTYPE.MEAS_CONST_WIDTH2D_FEATURE, true);
+                cmd = partProgram.Commands.Add(PCDLRN.OBTYPE.MEAS_CONST_WIDTH2D_FEATURE, true);
             }
 
             if (cmd != null)

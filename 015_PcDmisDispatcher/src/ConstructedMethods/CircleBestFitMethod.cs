@@ -9,8 +9,8 @@ namespace PcDmisDispatcher.ConstructedMethods
     /// </summary>
     public class CircleBestFitMethod : BestFitMethod
     {
-        private BesifitMathTypeEnum bestFitMathType = BesifitMathTypeEnum.LEAST_SQR;
-        public BesifitMathTypeEnum BestFitMathType { get => bestFitMathType; set => bestFitMathType = value; }
+        private BestfitMathTypeEnum bestFitMathType = BestfitMathTypeEnum.LEAST_SQR;
+        public BestfitMathTypeEnum BestFitMathType { get => bestFitMathType; set => bestFitMathType = value; }
 
 
         public CircleBestFitMethod() { }
@@ -25,7 +25,7 @@ namespace PcDmisDispatcher.ConstructedMethods
             // ignored.
             base.FromPcdmisCommand(cmd);
 
-            BestFitMathType =(BesifitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_JIMENSION2, 0);
+            BestFitMathType =(BestfitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_JIMENSION2, 0);
 
             return true;
         }

@@ -10,8 +10,8 @@ namespace PcDmisDispatcher.ConstructedMethods
     {
         private const ENUM_FIELD_TYPES BestFitMathTypeField = (ENUM_FIELD_TYPES)51;
 
-        private BesifitMathTypeEnum bestFitMathType = BesifitMathTypeEnum.LEAST_SQR;
-        public BesifitMathTypeEnum BestFitMathType
+        private BestfitMathTypeEnum bestFitMathType = BestfitMathTypeEnum.LEAST_SQR;
+        public BestfitMathTypeEnum BestFitMathType
         {
             get { return bestFitMathType; }
             set { bestFitMathType = value; }
@@ -31,7 +31,7 @@ namespace PcDmisDispatcher.ConstructedMethods
         {
             // The toggle index is cast directly to the enum, so the enum values have to match the
             // command's toggle order.
-            BestFitMathType = (BesifitMathTypeEnum)cmd.get_GetToggleValue(BestFitMathTypeField, 0);
+            BestFitMathType = (BestfitMathTypeEnum)cmd.get_GetToggleValue(BestFitMathTypeField, 0);
             return true;
         }
 

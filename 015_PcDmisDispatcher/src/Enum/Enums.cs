@@ -137,7 +137,7 @@ namespace PcDmisDispatcher.Enum
     /// Same members and numbers as MathsTypeEnum. ConstructedWidthBestfitType2Enum shifts them:
     /// MAX_INSC is 2 there, not 3.
     /// </summary>
-    public enum BesifitMathTypeEnum
+    public enum BestfitMathTypeEnum
     {
         None = 0,
         LEAST_SQR = 1,

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using OnOffEnum = PcDmisDispatcher.Enum.ONOFF;
-using MoveTypeEmunMapping = PcDmisDispatcher.Enum.MoveTypeEnum;
 
 namespace PcDmisDispatcher.Features
 {
@@ -428,7 +427,7 @@ namespace PcDmisDispatcher.Features
                     return false;
                 }
 
-                #region 1.2.0 add
+                #region Target, hits and remaining command fields
                 // The target is read only when the X text is non-empty. Otherwise the default
                 // VectorPoint from initialize, or the previous value, is kept. Non-cartesian
                 // features take their position from the A/B/C fields but their direction from the
@@ -479,25 +478,25 @@ namespace PcDmisDispatcher.Features
                 MeasStrategy = cmdPcdmis.GetText(ENUM_FIELD_TYPES.TOUCH_TYPE_INDEX, 0);
                 DisplayProbeParams = cmdPcdmis.get_GetToggleValue(ENUM_FIELD_TYPES.DISPLAY_PROBE_PARAMS_INDEX, 0) == (int)OnOffEnum.ON; ;
                 DisplayAdvanceParams = cmdPcdmis.get_GetToggleValue(ENUM_FIELD_TYPES.DISPLAY_ADVANCE_PARAMS_INDEX, 0) == (int)OnOffEnum.ON; ;
-                #region 004波程度需求，將after和before的AVOIDANCE MOVE TYPE列舉對調
+                #region Avoidance move: AFTER and BEFORE are swapped when read
                 int tempAvoidanceMoveType = cmdPcdmis.get_GetToggleValue(ENUM_FIELD_TYPES.AVOIDANCE_MOVE_TYPE_INDEX, 0);
-                if (tempAvoidanceMoveType == (int)MoveTypeEmunMapping.BEFORE)
+                if (tempAvoidanceMoveType == (int)MoveTypeEnum.BEFORE)
                 {
-                    this.MoveType = (MoveTypeEnum)MoveTypeEmunMapping.AFTER;
+                    this.MoveType = MoveTypeEnum.AFTER;
 
                 }
-                else if (tempAvoidanceMoveType == (int)MoveTypeEmunMapping.AFTER)
+                else if (tempAvoidanceMoveType == (int)MoveTypeEnum.AFTER)
                 {
-                    this.MoveType = (MoveTypeEnum)MoveTypeEmunMapping.BEFORE;
+                    this.MoveType = MoveTypeEnum.BEFORE;
 
                 } else
                 {
-					this.MoveType = (MoveTypeEnum)MoveTypeEmunMapping.NO;
+					this.MoveType = MoveTypeEnum.NO;
 				}
 
                 double.TryParse(cmdPcdmis.GetText(ENUM_FIELD_TYPES.AVOIDANCE_MOVE_DISTANCE_1_INDEX, 0), out this.avoidanceMoveDistance);
                 this.MoveType = (MoveTypeEnum)cmdPcdmis.get_GetToggleValue(ENUM_FIELD_TYPES.AVOIDANCE_MOVE_TYPE_INDEX, 0);
-                if ((int)this.MoveType == (int)MoveTypeEmunMapping.NO)  //因為寫入時只寫距離，不寫type，會導致如果之前是BEFORE或是AFTER，則距離會自己清除無法達成NO的狀態。
+                if (this.MoveType == MoveTypeEnum.NO)  //因為寫入時只寫距離，不寫type，會導致如果之前是BEFORE或是AFTER，則距離會自己清除無法達成NO的狀態。
                 {
                     moveType = MoveTypeEnum.NO;
                 }
@@ -533,7 +532,7 @@ namespace PcDmisDispatcher.Features
             {
                 if (base.ToPcdmisCommand(ref cmdPcdmis))
                 {
-                    #region 1.2.0 add
+                    #region Target, hits and remaining command fields
                     cmdPcdmis.PutText(ID, ENUM_FIELD_TYPES.ID_INDEX, 0);
                     cmdPcdmis.PutText(RemeasFeatID[0], ENUM_FIELD_TYPES.PROC_FI1_INDEX, 0);
                     cmdPcdmis.PutText(RemeasFeatID[1], ENUM_FIELD_TYPES.PROC_FI2_INDEX, 0);

@@ -173,10 +173,10 @@ namespace PcDmisDispatcher.Features
                 // "12345".
                 UID = lhs_uid.ToString() + rhs_uid.ToString();
 
-                string commandLogicalPositionOnLine = cmd.GetText(ENUM_FIELD_TYPES.FLD_FEAT_COORD_SYS, 0);
+                string coordinateSystemText = cmd.GetText(ENUM_FIELD_TYPES.FLD_FEAT_COORD_SYS, 0);
 
                 // Only the exact text "POLAR" selects polar; any other value reads as Cartesian.
-                CoordinateType = commandLogicalPositionOnLine.Equals("POLAR") ? CoordinateTypeEnum.POLAR : CoordinateTypeEnum.CARTESIAN;
+                CoordinateType = coordinateSystemText.Equals("POLAR") ? CoordinateTypeEnum.POLAR : CoordinateTypeEnum.CARTESIAN;
                 double x = 0, y = 0, z = 0, i = 0, j = 0, k = 0;
                 // Point and vector must both read; otherwise the thrown exception turns into a
                 // false return.

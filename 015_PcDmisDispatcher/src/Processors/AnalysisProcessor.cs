@@ -86,7 +86,7 @@ namespace PcDmisDispatcher.Processors
         }
 
         /// <summary>
-        /// Converts Features and Tolerances to MM
+        /// Converts Features and Tolerances to inches
         /// </summary>
         public void ConvertToInch()
         {
@@ -95,7 +95,7 @@ namespace PcDmisDispatcher.Processors
         }
 
         /// <summary>
-        /// Converts all features to mm included all subordinate qunatities (Vectors, Diameters, Positions, etc)
+        /// Converts all features to inches included all subordinate qunatities (Vectors, Diameters, Positions, etc)
         /// </summary>
         public void ConvertFeaturesToInch()
         {
@@ -171,7 +171,7 @@ namespace PcDmisDispatcher.Processors
         }
 
         /// <summary>
-        /// Converts all tolerances and subordinate quantities (lower and upper limits, positions, composite sections, etc) to mm.
+        /// Converts all tolerances and subordinate quantities (lower and upper limits, positions, composite sections, etc) to inches.
         /// </summary>
         public void ConvertToleranceToInch()
         {
@@ -195,7 +195,7 @@ namespace PcDmisDispatcher.Processors
                         }
                     }
 
-                    //If the feature set doesn't include a cone then covnert the size tolerance to mm
+                    //If the feature set doesn't include a cone then covnert the size tolerance to inches
                     if(!coneFound)
                         sizeTol.ToInch();
                     continue;
@@ -749,7 +749,7 @@ namespace PcDmisDispatcher.Processors
             // Only measure points from this feature's buckets feed the best fit, so a feature with
             // no buckets gets an empty point list.
             List<string> measurePointsIds = SharedUtilitiesHelper.GetMeasurePointIdsFromBuckets(buckedIds, Metil);
-            bool verifiable = true;
+            bool userDefinedTheos = true;
 
             if (theFeature.Feature is Plane)
             {
@@ -764,7 +764,7 @@ namespace PcDmisDispatcher.Processors
                     measurePointsIds,
                     "",
                     CoordinateTypeEnum.CARTESIAN,
-                    verifiable);
+                    userDefinedTheos);
             }
             else if (theFeature.Feature is DerivedLine)
             {
@@ -777,18 +777,17 @@ namespace PcDmisDispatcher.Processors
                 double y = line.Center.Y - (((line.Length/2)*line.Vector.J)); 
                 double z = line.Center.Z - (((line.Length/2)*line.Vector.K));
 
-                // A derived line has no surface normal, so zeros and a zero length are passed in
-                // those slots.
-                double jVec = 0;
-                double kVec = 0;
-                double lineLength = 0;
+                // A derived line has no surface normal, so a zero normal is passed in those slots.
+                double surfaceI = 0;
+                double surfaceJ = 0;
+                double surfaceK = 0;
                 result = ConstructedFeaturesDispatcher.CreateConstructedLine(ConstructedLineTypeEnum.CONST_BFRE_LINE,
                     x,
                     y,
                     z,
-                    jVec,
-                    kVec,
-                    lineLength,
+                    surfaceI,
+                    surfaceJ,
+                    surfaceK,
                     line.Vector.I,
                     line.Vector.J,
                     line.Vector.K,
@@ -796,7 +795,7 @@ namespace PcDmisDispatcher.Processors
                     measurePointsIds,
                     "",
                     CoordinateTypeEnum.CARTESIAN,
-                    verifiable);
+                    userDefinedTheos);
             }
             else if (theFeature.Feature is SurfaceLine)
             {
@@ -820,7 +819,7 @@ namespace PcDmisDispatcher.Processors
                     measurePointsIds,
                     "",
                     CoordinateTypeEnum.CARTESIAN,
-                    verifiable);
+                    userDefinedTheos);
             }
             else if (theFeature.Feature is Circle)
             {
@@ -842,7 +841,7 @@ namespace PcDmisDispatcher.Processors
                    "",
                    CoordinateTypeEnum.CARTESIAN,
                    inOutType,
-                   verifiable);
+                   userDefinedTheos);
             }
             else if (theFeature.Feature is Ellipse)
             {
@@ -866,7 +865,7 @@ namespace PcDmisDispatcher.Processors
                     "",
                     CoordinateTypeEnum.CARTESIAN,
                     inOutType,
-                   verifiable);
+                   userDefinedTheos);
             }
             else if (theFeature.Feature is Cylinder)
             {
@@ -887,7 +886,7 @@ namespace PcDmisDispatcher.Processors
                     "",
                     CoordinateTypeEnum.CARTESIAN,
                     inOutType,
-                    verifiable);
+                    userDefinedTheos);
             }
             else if (theFeature.Feature is Sphere)
             {
@@ -907,7 +906,7 @@ namespace PcDmisDispatcher.Processors
                     "",
                     CoordinateTypeEnum.CARTESIAN,
                     inOutType,
-                    verifiable);
+                    userDefinedTheos);
             }
             else if (theFeature.Feature is Width)
             {
@@ -933,7 +932,7 @@ namespace PcDmisDispatcher.Processors
                    surfaceRefFeaturesAsStrings,
                     CoordinateTypeEnum.CARTESIAN,
                     inOutType,
-                    verifiable);
+                    userDefinedTheos);
             }
             else if (theFeature.Feature is Cone)
             {
@@ -955,7 +954,7 @@ namespace PcDmisDispatcher.Processors
                     "",
                     CoordinateTypeEnum.CARTESIAN,
                     inOutType,
-                    verifiable);
+                    userDefinedTheos);
             }
             else if (theFeature.Feature is Surface)
             {

@@ -440,16 +440,16 @@ namespace PcDmisDispatcher.Scans
                 cmd.PutText(ID, FieldElementId, 0);
             }
             cmd.PutText(convertNomsMode(NomsMode), FieldFindNoms, 0);
-            int learnModeVariance = 0;
+            int learnModeValueIndex = 0;
             // FreeForm scans write the learn-mode toggle at value index 1, and all other methods
             // use index 0.
             if (MethodType == Enum.ScanMethodTypeEnum.FreeForm)
             {
-                learnModeVariance = 1;
+                learnModeValueIndex = 1;
             }
             // The toggle index depends on MethodType, so MethodType must be set before calling
             // this.
-            cmd.SetToggleString(convertLearnModeToIndex(LearnMode), FieldLearnMode, learnModeVariance);
+            cmd.SetToggleString(convertLearnModeToIndex(LearnMode), FieldLearnMode, learnModeValueIndex);
             
             if (TheoreticalStart != null)
             {

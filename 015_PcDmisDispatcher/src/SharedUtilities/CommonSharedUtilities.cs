@@ -216,9 +216,9 @@ namespace PcDmisDispatcher.SharedUtilities
         {
             string subKey = "Option";
             string key = "ShowHomePage";
-            bool stg = pcDmisApp.GetRegistryBool(subKey, key, false);
+            bool previousValue = pcDmisApp.GetRegistryBool(subKey, key, false);
             pcDmisApp.WriteRegistryBool(subKey, key, false, false);
-            return stg;
+            return previousValue;
         }
 
         private void RestoreHomePageRegistryOption(bool toRestore)
@@ -232,9 +232,9 @@ namespace PcDmisDispatcher.SharedUtilities
         {
             string subKey = "Option";
             string key = "ShowStartupDialog";
-            bool stg = pcDmisApp.GetRegistryBool(subKey, key, false);
+            bool previousValue = pcDmisApp.GetRegistryBool(subKey, key, false);
             pcDmisApp.WriteRegistryBool(subKey, key, false, false);
-            return stg;
+            return previousValue;
         }
 
         private void RestoreStartupDialogRegistryOption(bool toRestore)
@@ -247,9 +247,9 @@ namespace PcDmisDispatcher.SharedUtilities
         {
             string subKey = "SystemFiveTelvinia";
             string key = "Enable Fixture Services";
-            bool stg = pcDmisApp.GetRegistryBool(subKey, key, false);
+            bool previousValue = pcDmisApp.GetRegistryBool(subKey, key, false);
             pcDmisApp.WriteRegistryBool(subKey, key, false, false);
-            return stg;
+            return previousValue;
         }
 
         private void RestoreFixtureServicesRegistryOption(bool toRestore)

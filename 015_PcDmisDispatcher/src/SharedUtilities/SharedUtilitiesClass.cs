@@ -295,7 +295,7 @@ namespace PcDmisDispatcher.SharedUtilities
             return objApp;
         }
 
-        public Application StartPCDMISFromPath(string strPath, OpeningMode strOpeningMode, PortableInterface portableInterface = PortableInterface.NONE, LaserInterface laserInterface = LaserInterface.NONE, PortableLaserInterface portLaserInterface = PortableLaserInterface.NONE)
+        public Application StartPCDMISFromPath(string strPath, OpeningMode openingMode, PortableInterface portableInterface = PortableInterface.NONE, LaserInterface laserInterface = LaserInterface.NONE, PortableLaserInterface portLaserInterface = PortableLaserInterface.NONE)
         {
             try
             {
@@ -315,7 +315,7 @@ namespace PcDmisDispatcher.SharedUtilities
                     // Matches on the enum name in lowercase; OpeningMode has no member named
                     // "operator", so that case is not reached, and LASER and LMS without a
                     // matching case start with no arguments.
-                    switch (strOpeningMode.ToString().ToLower())
+                    switch (openingMode.ToString().ToLower())
                     {
                         case "operator":
                             {
@@ -376,7 +376,7 @@ namespace PcDmisDispatcher.SharedUtilities
                     Process.Start(pcdmisProcess);
                     // Fixed waits for start-up before attaching: 13 s offline, 15 s for any other
                     // mode.
-                    if (strOpeningMode.ToString().ToLower() == "offline")
+                    if (openingMode.ToString().ToLower() == "offline")
                         Thread.Sleep(13000);
                     else
                         Thread.Sleep(15000);

@@ -43,21 +43,21 @@ namespace PcDmisDispatcher.Trace
             AddTraceWithDate(messageWithGuid);
         }
 
-        public void AddTrace(ErrorCodesEnum metilFromGuidImportError)
+        public void AddTrace(ErrorCodesEnum errorCode)
         {
-            string message = ErrorCodesEnumToString(metilFromGuidImportError);
+            string message = ErrorCodesEnumToString(errorCode);
             AddTraceWithDate(message);
         }
 
-        public void AddTrace(ErrorCodesEnum metilFromGuidImportError, int objectId)
+        public void AddTrace(ErrorCodesEnum errorCode, int objectId)
         {
-            string messageWithId = ErrorCodesEnumToString(metilFromGuidImportError) + " Id_" + objectId.ToString();
+            string messageWithId = ErrorCodesEnumToString(errorCode) + " Id_" + objectId.ToString();
             AddTraceWithDate(messageWithId);
         }
 
-        public void AddTrace(ErrorCodesEnum metilFromGuidImportError, System.Guid objectGuid)
+        public void AddTrace(ErrorCodesEnum errorCode, System.Guid objectGuid)
         {
-            string messageWithGuid = ErrorCodesEnumToString(metilFromGuidImportError) + " Guid_" + objectGuid.ToString();
+            string messageWithGuid = ErrorCodesEnumToString(errorCode) + " Guid_" + objectGuid.ToString();
             AddTraceWithDate(messageWithGuid);
         }
 
@@ -85,8 +85,8 @@ namespace PcDmisDispatcher.Trace
             string fileName = revisionId.Replace(':', '_');
             fileName = fileName.Replace('-', '_');
 
-            System.IO.Stream fTracePath = System.IO.File.Create(rootDir.FullName + "\\" + fileName + ".txt");
-            traceWriter = new TextWriterTraceListener(fTracePath);
+            System.IO.Stream traceStream = System.IO.File.Create(rootDir.FullName + "\\" + fileName + ".txt");
+            traceWriter = new TextWriterTraceListener(traceStream);
             System.Diagnostics.Trace.Listeners.Add(traceWriter);
         }
 
@@ -96,15 +96,15 @@ namespace PcDmisDispatcher.Trace
             {
                 rootDir.CreateSubdirectory(rootDir.FullName);
             }
-            System.IO.Stream fTracePath = System.IO.File.Create(rootDir.FullName + "\\" + fileName + ".txt");
-            traceWriter = new TextWriterTraceListener(fTracePath);
+            System.IO.Stream traceStream = System.IO.File.Create(rootDir.FullName + "\\" + fileName + ".txt");
+            traceWriter = new TextWriterTraceListener(traceStream);
             System.Diagnostics.Trace.Listeners.Add(traceWriter);
         }
 
-        private String ErrorCodesEnumToString(ErrorCodesEnum metilFromGuidImportError)
+        private String ErrorCodesEnumToString(ErrorCodesEnum errorCode)
         {
             String resultString = "";
-            switch (metilFromGuidImportError)
+            switch (errorCode)
             {
                 case ErrorCodesEnum.UnmanagedToleranceType:
                     resultString = "Unmanaged Tolerance Type";
