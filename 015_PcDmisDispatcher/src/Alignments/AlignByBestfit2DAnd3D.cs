@@ -260,27 +260,27 @@ public class AlignByBestfit2D : AlignByBestfit
         {
             if (base.CompareTo(obj) == 0)
             {
-                AlignByBestfit2D AT2 = obj as AlignByBestfit2D;
+                AlignByBestfit2D other = obj as AlignByBestfit2D;
                 // Offsets and angles are compared within epsilon, while scaling is compared
                 // exactly. This method only reports equal (0) or not equal (-1), never an
                 // ordering.
-                if (axis == AT2.Axis
-                    && autofitConstraint == AT2.AutofitConstraint
-                    && bestFitMathType == AT2.BestFitMathType
-                    && useScaling == AT2.UseScaling
-                    && scaling == AT2.Scaling
-                    && Math.Abs(offset1 - AT2.Offset1) < epsilon
-                    && Math.Abs(offset2 - AT2.Offset2) < epsilon
-                    && Math.Abs(offset3 - AT2.Offset3) < epsilon
-                    && Math.Abs(angleOffset - AT2.AngleOffset) < epsilon
+                if (axis == other.Axis
+                    && autofitConstraint == other.AutofitConstraint
+                    && bestFitMathType == other.BestFitMathType
+                    && useScaling == other.UseScaling
+                    && scaling == other.Scaling
+                    && Math.Abs(offset1 - other.Offset1) < epsilon
+                    && Math.Abs(offset2 - other.Offset2) < epsilon
+                    && Math.Abs(offset3 - other.Offset3) < epsilon
+                    && Math.Abs(angleOffset - other.AngleOffset) < epsilon
                    )
                 {
                     // Features must match in count and in order. The same set in a different order
                     // counts as different.
-                    if (featureList.Count != AT2.FeatureList.Count) return -1;
+                    if (featureList.Count != other.FeatureList.Count) return -1;
                     for (int i = 0; i < featureList.Count; i++)
                     {
-                        if (featureList[i].CompareTo(AT2.FeatureList[i]) != 0) return -1;
+                        if (featureList[i].CompareTo(other.FeatureList[i]) != 0) return -1;
                     }
                     return 0;
                 }
@@ -539,28 +539,28 @@ public class AlignByBestfit3D : AlignByBestfit
         {
             if (base.CompareTo(obj) == 0)
             {
-                AlignByBestfit3D AT3 = obj as AlignByBestfit3D;
+                AlignByBestfit3D other = obj as AlignByBestfit3D;
                 // Scaling uses exact equality, while offsets and angles use epsilon. The result is
                 // only 0 or -1.
                 if (
-                    autofitConstraint == AT3.AutofitConstraint
-                    && bestFitMathType == AT3.BestFitMathType
-                    && useScaling == AT3.UseScaling
-                    && scaling == AT3.Scaling
-                    && Math.Abs(offset1 - AT3.Offset1) < epsilon
-                    && Math.Abs(offset2 - AT3.Offset2) < epsilon
-                    && Math.Abs(offset3 - AT3.Offset3) < epsilon
-                    && Math.Abs(angleOffset1 - AT3.AngleOffset1) < epsilon
-                    && Math.Abs(angleOffset2 - AT3.AngleOffset2) < epsilon
-                    && Math.Abs(angleOffset3 - AT3.AngleOffset3) < epsilon
+                    autofitConstraint == other.AutofitConstraint
+                    && bestFitMathType == other.BestFitMathType
+                    && useScaling == other.UseScaling
+                    && scaling == other.Scaling
+                    && Math.Abs(offset1 - other.Offset1) < epsilon
+                    && Math.Abs(offset2 - other.Offset2) < epsilon
+                    && Math.Abs(offset3 - other.Offset3) < epsilon
+                    && Math.Abs(angleOffset1 - other.AngleOffset1) < epsilon
+                    && Math.Abs(angleOffset2 - other.AngleOffset2) < epsilon
+                    && Math.Abs(angleOffset3 - other.AngleOffset3) < epsilon
                    )
                 {
                     // The feature lists must have the same length and match item by item in the
                     // same order.
-                    if (featureList.Count != AT3.FeatureList.Count) return -1;
+                    if (featureList.Count != other.FeatureList.Count) return -1;
                     for (int i = 0; i < featureList.Count; i++)
                     {
-                        if (featureList[i].CompareTo(AT3.FeatureList[i]) != 0) return -1;
+                        if (featureList[i].CompareTo(other.FeatureList[i]) != 0) return -1;
                     }
                     return 0;
                 }

@@ -216,18 +216,18 @@ public class ConstructedCone : ConstructedFeature
             if (base.CompareTo(obj) != 0)
                 return -1;
 
-            ConstructedCone line = obj as ConstructedCone;
+            ConstructedCone other = obj as ConstructedCone;
 
             // Every size is compared within epsilon, and the two enum settings must match exactly.
-            if (this.Type != line.Type ||
-                Math.Abs(this.TheoDiameter1 - line.TheoDiameter1) > epsilon ||
-                Math.Abs(this.TheoDiameter2 - line.TheoDiameter2) > epsilon ||
-                Math.Abs(this.TheoLength - line.TheoLength) > epsilon ||
-                Math.Abs(this.MeasDiameter1 - line.MeasDiameter1) > epsilon ||
-                Math.Abs(this.MeasDiameter2 - line.MeasDiameter2) > epsilon ||
-                Math.Abs(this.MeasLength - line.MeasLength) > epsilon ||
-                this.InOutType != line.InOutType ||
-                this.LengthAngleType != line.LengthAngleType)
+            if (this.Type != other.Type ||
+                Math.Abs(this.TheoDiameter1 - other.TheoDiameter1) > epsilon ||
+                Math.Abs(this.TheoDiameter2 - other.TheoDiameter2) > epsilon ||
+                Math.Abs(this.TheoLength - other.TheoLength) > epsilon ||
+                Math.Abs(this.MeasDiameter1 - other.MeasDiameter1) > epsilon ||
+                Math.Abs(this.MeasDiameter2 - other.MeasDiameter2) > epsilon ||
+                Math.Abs(this.MeasLength - other.MeasLength) > epsilon ||
+                this.InOutType != other.InOutType ||
+                this.LengthAngleType != other.LengthAngleType)
             {
                 return -1;
             }

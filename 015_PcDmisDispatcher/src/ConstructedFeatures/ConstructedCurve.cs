@@ -172,16 +172,16 @@ public class ConstructedCurve : ConstructedFeature
             if (base.CompareTo(obj) != 0)
                 return -1;
 
-            ConstructedCurve line = obj as ConstructedCurve;
+            ConstructedCurve other = obj as ConstructedCurve;
 
             // Counts must match exactly, and tolerance and lengths within epsilon.
-            if (this.CurveType != line.CurveType ||
-                Math.Abs(this.ThinningTolerance - line.ThinningTolerance) > epsilon ||
-                this.ThinningType != line.ThinningType ||
-                this.NumberHits != line.NumberHits ||
-                this.NumberControlPoints != line.NumberControlPoints ||
-                Math.Abs(this.TheoLength - line.TheoLength) > epsilon ||
-                Math.Abs(this.MeasLength - line.MeasLength) > epsilon)
+            if (this.CurveType != other.CurveType ||
+                Math.Abs(this.ThinningTolerance - other.ThinningTolerance) > epsilon ||
+                this.ThinningType != other.ThinningType ||
+                this.NumberHits != other.NumberHits ||
+                this.NumberControlPoints != other.NumberControlPoints ||
+                Math.Abs(this.TheoLength - other.TheoLength) > epsilon ||
+                Math.Abs(this.MeasLength - other.MeasLength) > epsilon)
             {
                 return -1;
             }

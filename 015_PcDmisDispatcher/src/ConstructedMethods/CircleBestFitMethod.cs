@@ -52,8 +52,8 @@ namespace PcDmisDispatcher.ConstructedMethods
                 // The shared options must match before the math type is checked.
                 if (base.CompareTo(obj) != 0) return -1;
 
-                CircleBestFitMethod constCircle = obj as CircleBestFitMethod;
-                if (BestFitMathType != constCircle.BestFitMathType) return -1;
+                CircleBestFitMethod other = obj as CircleBestFitMethod;
+                if (BestFitMathType != other.BestFitMathType) return -1;
 
                 return 0;
             }

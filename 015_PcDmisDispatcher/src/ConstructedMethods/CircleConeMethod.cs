@@ -72,16 +72,16 @@ namespace PcDmisDispatcher.ConstructedMethods
         {
             if (obj is CircleConeMethod)
             {
-                CircleConeMethod constCircle = obj as CircleConeMethod;
+                CircleConeMethod other = obj as CircleConeMethod;
                 // Here equality means a difference below epsilon, which is stricter than the >
                 // epsilon test in the other methods; exactly 0.01 counts as different.
-                if (Math.Abs( TraceValue - constCircle.TraceValue) < epsilon  && CircularType == constCircle.CircularType)
+                if (Math.Abs( TraceValue - other.TraceValue) < epsilon  && CircularType == other.CircularType)
                 {
                     if (CircularType == ConstructedCircleCircularTypeEnum.HEIGHT)
                     {
                         // Reference point and vector matter only in HEIGHT mode; in other modes
                         // they are ignored.
-                        if (RefPoint == constCircle.RefPoint && RefVector == constCircle.RefVector) return 0;
+                        if (RefPoint == other.RefPoint && RefVector == other.RefVector) return 0;
 
                         return -1;
                     }

@@ -68,10 +68,10 @@ namespace PcDmisDispatcher.ConstructedMethods
         {
             if (obj is CircleCylinderMethod)
             {
-                CircleCylinderMethod constCircle = obj as CircleCylinderMethod;
+                CircleCylinderMethod other = obj as CircleCylinderMethod;
                 // The height matches within epsilon, and all three enums must be equal.
-                if (Math.Abs(TheoHeight - constCircle.TheoHeight) > epsilon ||
-                    CircularType != constCircle.CircularType || RefPoint != constCircle.RefPoint || RefVector != constCircle.RefVector) 
+                if (Math.Abs(TheoHeight - other.TheoHeight) > epsilon ||
+                    CircularType != other.CircularType || RefPoint != other.RefPoint || RefVector != other.RefVector) 
                     return -1;
                 return 0;
             }

@@ -26,10 +26,10 @@ namespace PcDmisDispatcher.Modes
             FromPcdmisCommand(cmd);
         }
 
-        public Mode(Mode cmtObj)
+        public Mode(Mode source)
         {
-            id = cmtObj.ID;
-            mode = cmtObj.mode;
+            id = source.ID;
+            mode = source.mode;
         }
 
         #endregion
