@@ -197,15 +197,13 @@ namespace PcDmisDispatcher
     // <returns></returns>
     public static Element CreateAlignment(string id, string recallAlignId)
     {
-      var element = new Alignment
+      return new Alignment
       {
         ID = id,
         RecallAlignmentID = recallAlignId,
         IsListed = true,
         AlignActions = new List<AlignAction>()
       };
-
-      return element;
     }
 
     // <summary>
@@ -313,14 +311,12 @@ namespace PcDmisDispatcher
     // <returns></returns>
     public static Element SaveAlignment(string id, string fileName, AlignSaveModeEnum mode)
     {
-      var element = new SaveAlignment
+      return new SaveAlignment
       {
         ID = id,
         FileName = fileName,
         Mode = mode
       };
-
-      return element;
     }
 
     // <summary>
@@ -330,14 +326,12 @@ namespace PcDmisDispatcher
     // <returns></returns>
     public static Element RecallAlignment(string id, string fileName, AlignIntExtTypeEnum type)
     {
-      var element = new RecallAlignment
+      return new RecallAlignment
       {
         ID = id,
         FileName = fileName,
         Type = type
       };
-
-      return element;
     }
 
     private static bool IsEqualToIdentity(double[] values)

@@ -775,7 +775,7 @@ namespace PcDmisDispatcher
             // Every field besides the ID and the three feature ids is fixed: millimetres, plus and
             // minus 0.01, a nominal and measured value of 50.766, and two-dimensional output for
             // both report and statistics. No caller input reaches these values.
-            LegacyDistance ld = new LegacyDistance()
+            return new LegacyDistance()
             {
                 ID = id,
                 Display = false,
@@ -799,8 +799,6 @@ namespace PcDmisDispatcher
                 Shortest = false,
                 RadiusType = Enum.LegacyDimensionDistanceRadiusTypeEnum.NO_RADIUS
             };
-
-            return ld;
         }
 
         public static Element? CreateLegacyAngle(string id, List<string> refIds)
@@ -814,7 +812,7 @@ namespace PcDmisDispatcher
             // The tolerances are fixed at plus and minus 0.01, with a nominal and measured angle
             // of 270.0 and the A axis. Only the ID and the first two feature ids come from the
             // caller.
-            LegacyAngle la = new LegacyAngle()
+            return new LegacyAngle()
             {
                 ID = id,
                 Display = false,
@@ -835,8 +833,6 @@ namespace PcDmisDispatcher
                 ToOrFrom = Enum.LegacySizeDimensionToOrFromEnum.FROM,
                 SupplementalAngle = false
             };
-
-            return la;
         }
 
         public static Element CreateISOGeometricTolerance(string id, Enum.UnitTypeEnum unit, List<string> refIds, Enum.ToleranceCommandSegmentType segmentType, double segmentValue, List<string> refDatumIdsSegment)
@@ -856,15 +852,13 @@ namespace PcDmisDispatcher
         {
             // RefFeaturesIds holds the caller's list itself rather than a copy, so later changes
             // to that list are seen by the tolerance. The same holds in the ASME builders.
-            GeometricTolerance tolerance = new GeometricTolerance()
+            return new GeometricTolerance()
             {          
                 ID = id,
                 Units = unit,
                 StandardType = Enum.GeometricToleranceStandardTypeEnum.ISO_TOLERANCE_COMMAND,
                 RefFeaturesIds = refIds
             };
-
-            return tolerance;
         }
         /// <summary>
         /// This builds the ASME counterpart of the ISO overload with one segment at index 0, except
@@ -888,15 +882,13 @@ namespace PcDmisDispatcher
         }
         public static Element CreateASMEGeometricTolerance(string id, Enum.UnitTypeEnum unit, List<string> refIds)
         {
-            GeometricTolerance tolerance = new GeometricTolerance()
+            return new GeometricTolerance()
             {
                 ID = id,
                 Units = unit,
                 StandardType = Enum.GeometricToleranceStandardTypeEnum.ASME_TOLERANCE_COMMAND,
                 RefFeaturesIds = refIds
             };
-
-            return tolerance;
         }
 
         public static GeometricSegment? CreateGeometricToleranceSegment(int index, Enum.UnitTypeEnum unit, Enum.ToleranceCommandSegmentType segmentType, double firstSegmentValue, List<string> datumsIds = null)
@@ -906,15 +898,13 @@ namespace PcDmisDispatcher
             if (index < 0 || index > 2)
                 return null;
 
-            GeometricSegment segment = new GeometricSegment(index)
+            return new GeometricSegment(index)
             {
                 Units = unit,
                 SegmentType = segmentType,
                 RefDatumsIds = datumsIds,
                 MainValue = firstSegmentValue
             };
-
-            return segment;
         }
         public static GeometricSegment? CreateGeometricToleranceSegment(int index, Enum.UnitTypeEnum unit, Enum.ToleranceCommandSegmentType segmentType, double firstSegmentValue, List<string> datumsIds, List<string> datumsModifierIds)
         {

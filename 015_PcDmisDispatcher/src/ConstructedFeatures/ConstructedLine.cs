@@ -201,8 +201,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
 		public override object Clone()
 		{
-			ConstructedLine feature = new ConstructedLine(this);
-			return feature;
+			return new ConstructedLine(this);
 		}
 
 		/// <summary>

@@ -90,8 +90,7 @@ namespace PcDmisDispatcher.Features
         /// </summary>
         public object Clone()
         {
-            BasicHit ret = new BasicHit((VectorPoint)((VectorPoint)theoHit).Clone(), (VectorPoint)((VectorPoint)measHit).Clone(), learnMode, useTheo);
-            return ret;
+            return new BasicHit((VectorPoint)((VectorPoint)theoHit).Clone(), (VectorPoint)((VectorPoint)measHit).Clone(), learnMode, useTheo);
         }
         /// <summary>
         /// Equal only when learn mode, use-theo flag and both points all match. A non-hit argument

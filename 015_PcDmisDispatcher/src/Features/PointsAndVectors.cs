@@ -46,8 +46,7 @@ namespace PcDmisDispatcher.Features
         // DeepClone
         public Object Clone()
         {
-            Point pt = new Point(x, y, z);
-            return pt;
+            return new Point(x, y, z);
         }
 
         public int CompareTo(Object obj)

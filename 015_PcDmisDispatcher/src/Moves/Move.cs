@@ -421,7 +421,7 @@ namespace PcDmisDispatcher.Moves
         /// </summary>
         public override object Clone()
         {
-            Move obj = new Move()
+            return new Move()
             {
                 Type = this.type,
                 Point = (Point)this.point?.Clone(),
@@ -435,7 +435,6 @@ namespace PcDmisDispatcher.Moves
                 XYZValue = (Point)this.xYZValue?.Clone(),
                 IJKValue = (Point)this.iJKValue?.Clone()
             };
-            return obj;
         }
 
     
