@@ -61,13 +61,13 @@ namespace PcDmisDispatcher.Alignments
             }
 
             // Toggle value 2 means on, and any other value is read as off.
-            showIDs = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0) == 2 ? true : false;
-            showDetails = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0) == 2 ? true : false;
-            createWeights = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0) == 2 ? true : false;
+            showIDs = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0) == (int)PcDmisDispatcher.Enum.ONOFF.ON ? true : false;
+            showDetails = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0) == (int)PcDmisDispatcher.Enum.ONOFF.ON ? true : false;
+            createWeights = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0) == (int)PcDmisDispatcher.Enum.ONOFF.ON ? true : false;
             // When parsing fails, TryParse writes 0 into the field rather than keeping the earlier
             // value.
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_USER_DELTA, 0), out deviationThreshold);
-            iterateAndRePierceCAD = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0) == 2 ? true : false;
+            iterateAndRePierceCAD = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0) == (int)PcDmisDispatcher.Enum.ONOFF.ON ? true : false;
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING_SEARCH_TOL, 0), out cadTolerance);
             int.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_MAX_ITERATIONS, 0), out numberOfIterations);
 
@@ -82,11 +82,11 @@ namespace PcDmisDispatcher.Alignments
             }
 
             // Booleans are written as toggle 2 for on and 1 for off, matching how they are read.
-            cmd.SetToggleString(showIDs ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0);
-            cmd.SetToggleString(showDetails ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0);
-            cmd.SetToggleString(createWeights ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0);
+            cmd.SetToggleString(showIDs ? (int)PcDmisDispatcher.Enum.ONOFF.ON : (int)PcDmisDispatcher.Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOWIDS, 0);
+            cmd.SetToggleString(showDetails ? (int)PcDmisDispatcher.Enum.ONOFF.ON : (int)PcDmisDispatcher.Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_SHOW_RESULTS, 0);
+            cmd.SetToggleString(createWeights ? (int)PcDmisDispatcher.Enum.ONOFF.ON : (int)PcDmisDispatcher.Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CALC_WEIGHTS, 0);
             cmd.PutText(deviationThreshold.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_USER_DELTA, 0);
-            cmd.SetToggleString(iterateAndRePierceCAD ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0);
+            cmd.SetToggleString(iterateAndRePierceCAD ? (int)PcDmisDispatcher.Enum.ONOFF.ON : (int)PcDmisDispatcher.Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING, 0);
             cmd.PutText(cadTolerance.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_CAD_PIERCING_SEARCH_TOL, 0);
             cmd.PutText(numberOfIterations.ToString(), PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_MAX_ITERATIONS, 0);
 

@@ -122,7 +122,7 @@ public class AlignByBestfit2D : AlignByBestfit
             bestFitMathType = (AlignBestfitMathTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
             // The toggle is read as true only when its value is exactly 2. Any other value,
             // including 1, means scaling is off, matching the 2/1 pair written back.
-            useScaling = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0) == 2;
+            useScaling = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0) == (int)Enum.ONOFF.ON;
             // Failed parses are not checked: TryParse sets the field to 0 when the text is not a
             // number, so an unreadable scale becomes 0.0 rather than keeping the old value.
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_SCALE, 0), out scaling);
@@ -158,10 +158,10 @@ public class AlignByBestfit2D : AlignByBestfit
                     // A weight that does not parse stays 0.0 for that feature, and no error is
                     // raised.
                     double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL, nLineNo + 1), out dWeight);
-                    bool bItemUsed = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1) == 2;
-                    bool bUseX = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1) == 2;
-                    bool bUseY = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1) == 2;
-                    bool bUseZ = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1) == 2;
+                    bool bItemUsed = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1) == (int)Enum.ONOFF.ON;
+                    bool bUseX = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1) == (int)Enum.ONOFF.ON;
+                    bool bUseY = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1) == (int)Enum.ONOFF.ON;
+                    bool bUseZ = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1) == (int)Enum.ONOFF.ON;
                     // The ID is stored as read from the command text, while writing converts IDs
                     // through GetCommandNameByCommandId, so a read followed by a write does not
                     // have to reproduce the same text.
@@ -197,7 +197,7 @@ public class AlignByBestfit2D : AlignByBestfit
             cmd.SetToggleString((int)axis, PCDLRN.ENUM_FIELD_TYPES.F_AXIS_2D, 0);
             // Boolean toggles use 2 for on and 1 for off, the same encoding the reader tests
             // against 2.
-            cmd.SetToggleString(useScaling ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0);
+            cmd.SetToggleString(useScaling ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0);
             // ToString uses the current culture, so a decimal comma can be written where the
             // reader expects a point, depending on the machine's culture settings.
             cmd.PutText(scaling.ToString(), PCDLRN.ENUM_FIELD_TYPES.F_SCALE, 0);
@@ -216,10 +216,10 @@ public class AlignByBestfit2D : AlignByBestfit
                 // translation depends on the map set through CreateCommand.
                 cmd.PutText(strCommandName, PCDLRN.ENUM_FIELD_TYPES.F_CMD, nFeatureCount + 1);
                 cmd.PutText(bestfitAlignFeature.Weight.ToString(), PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.ItemUsed ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.UseX ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.UseY ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.UseZ ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.ItemUsed ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.UseX ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.UseY ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.UseZ ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nFeatureCount + 1);
             }
             return true;
         }
@@ -417,7 +417,7 @@ public class AlignByBestfit3D : AlignByBestfit
         if (cmd.Type != PCDLRN.OBTYPE.C_BESTFIT3D) return false; // 命令不匹配
         if (base.FromPcdmisCommand(cmd))
         {
-            useScaling = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0) == 2;
+            useScaling = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0) == (int)Enum.ONOFF.ON;
             // The 3D command is read and written through the fields named F_MATH_2D and
             // F_CONSTRAINTS_2D, the same as in the 2D class. Keep the reader and writer in step if
             // these fields change.
@@ -449,10 +449,10 @@ public class AlignByBestfit3D : AlignByBestfit
                     BestfitFeatureTypeEnum eFeatType = (BestfitFeatureTypeEnum)System.Enum.Parse(typeof(BestfitFeatureTypeEnum), cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_NUMERIC_VALUE, nLineNo + 1));
                     double dWeight = 0.0;
                     double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL, nLineNo + 1), out dWeight);
-                    bool bItemUsed = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1) == 2;
-                    bool bUseX = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1) == 2;
-                    bool bUseY = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1) == 2;
-                    bool bUseZ = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1) == 2;
+                    bool bItemUsed = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nLineNo + 1) == (int)Enum.ONOFF.ON;
+                    bool bUseX = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nLineNo + 1) == (int)Enum.ONOFF.ON;
+                    bool bUseY = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nLineNo + 1) == (int)Enum.ONOFF.ON;
+                    bool bUseZ = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nLineNo + 1) == (int)Enum.ONOFF.ON;
                     BestfitAlignFeature bestfitAlignFeature = new BestfitAlignFeature
                     {
                         FeatureID = strFeatId,
@@ -480,7 +480,7 @@ public class AlignByBestfit3D : AlignByBestfit
             // Enum integers are written straight as toggle numbers, and booleans use 2 for on and
             // 1 for off.
             cmd.SetToggleString((int)bestFitMathType, PCDLRN.ENUM_FIELD_TYPES.F_MATH_2D, 0);
-            cmd.SetToggleString(useScaling ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0);
+            cmd.SetToggleString(useScaling ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_APPLY_SCALE, 0);
             cmd.PutText(scaling.ToString(), PCDLRN.ENUM_FIELD_TYPES.F_SCALE, 0);
             cmd.SetToggleString((int)autofitConstraint, PCDLRN.ENUM_FIELD_TYPES.F_CONSTRAINTS_2D, 0);
             cmd.PutText(offset1.ToString(), PCDLRN.ENUM_FIELD_TYPES.F_XYZ_NOM_VALUE, 1);
@@ -497,10 +497,10 @@ public class AlignByBestfit3D : AlignByBestfit
                 string strCommandName = GetCommandNameByCommandId(bestfitAlignFeature.FeatureID);
                 cmd.PutText(strCommandName, PCDLRN.ENUM_FIELD_TYPES.F_CMD, nFeatureCount + 1);
                 cmd.PutText(bestfitAlignFeature.Weight.ToString(), PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.ItemUsed ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.UseX ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.UseY ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nFeatureCount + 1);
-                cmd.SetToggleString(bestfitAlignFeature.UseZ ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.ItemUsed ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_NOM_TOL_USE, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.UseX ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_1, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.UseY ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_2, nFeatureCount + 1);
+                cmd.SetToggleString(bestfitAlignFeature.UseZ ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.F_USECODE_3, nFeatureCount + 1);
             }
             return true;
         }

@@ -176,10 +176,10 @@ namespace PcDmisDispatcher.Alignments
                         double weight = 0.0;
                         double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.ALIGN_TNUM_TEXT, k + 1), out weight);
                         // Toggle value 2 means on; any other value, including 1, is read as off.
-                        bool itemUsed = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.USE_ITEM_TOG, k + 1) == 2;
-                        bool useX = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_X, k + 1) == 2;
-                        bool useY = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Y, k + 1) == 2;
-                        bool useZ = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Z, k + 1) == 2;
+                        bool itemUsed = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.USE_ITEM_TOG, k + 1) == (int)Enum.ONOFF.ON;
+                        bool useX = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_X, k + 1) == (int)Enum.ONOFF.ON;
+                        bool useY = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Y, k + 1) == (int)Enum.ONOFF.ON;
+                        bool useZ = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Z, k + 1) == (int)Enum.ONOFF.ON;
 
                         BestfitAlignFeature tempItem = new BestfitAlignFeature();
                         tempItem.FeatureID = tempString;
@@ -233,10 +233,10 @@ namespace PcDmisDispatcher.Alignments
                     cmd.PutText(tempItem.Weight.ToString(), ENUM_FIELD_TYPES.ALIGN_TNUM_TEXT, i + 1);
                     // On is written as toggle 2 and off as 1, matching the "== 2" test used when
                     // reading.
-                    cmd.SetToggleString(tempItem.ItemUsed == true ? 2 : 1, ENUM_FIELD_TYPES.USE_ITEM_TOG, i + 1);
-                    cmd.SetToggleString(tempItem.UseX == true ? 2 : 1, ENUM_FIELD_TYPES.ALIGN_IJK_ARM_X, i + 1);
-                    cmd.SetToggleString(tempItem.UseY == true ? 2 : 1, ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Y, i + 1);
-                    cmd.SetToggleString(tempItem.UseZ == true ? 2 : 1, ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Z, i + 1);
+                    cmd.SetToggleString(tempItem.ItemUsed == true ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.USE_ITEM_TOG, i + 1);
+                    cmd.SetToggleString(tempItem.UseX == true ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.ALIGN_IJK_ARM_X, i + 1);
+                    cmd.SetToggleString(tempItem.UseY == true ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Y, i + 1);
+                    cmd.SetToggleString(tempItem.UseZ == true ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.ALIGN_IJK_ARM_Z, i + 1);
                 }
             }
             return true;

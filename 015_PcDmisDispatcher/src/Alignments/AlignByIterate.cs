@@ -178,7 +178,7 @@ namespace PcDmisDispatcher.Alignments
             originAxis = (IterateAlignAxisTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 3);
 
             // Toggle value 2 means on; anything else is off.
-            measureAllFeatures = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FXTR_HIT_TOG_ID, 0) == 2;
+            measureAllFeatures = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FXTR_HIT_TOG_ID, 0) == (int)Enum.ONOFF.ON;
 
             levelFeatures.Clear();
             // Blank slots are skipped rather than ending the scan, so labels in slots 1 and 3 with
@@ -250,7 +250,7 @@ namespace PcDmisDispatcher.Alignments
             cmd.SetToggleString((int)originAxis, ENUM_FIELD_TYPES.ITER_AXIS_TOG_LVL, 3);
 
             // On is written as toggle 2 and off as 1, mirroring the read.
-            cmd.SetToggleString( measureAllFeatures == true ? 2 : 1, ENUM_FIELD_TYPES.FXTR_HIT_TOG_ID, 0);
+            cmd.SetToggleString( measureAllFeatures == true ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.FXTR_HIT_TOG_ID, 0);
 
             // Labels are written to consecutive slots starting at 1; slots beyond the list up to
             // slot 3 are cleared.

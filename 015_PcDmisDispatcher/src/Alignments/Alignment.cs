@@ -108,7 +108,7 @@ namespace PcDmisDispatcher.Alignments
             id = cmd.ID;
             // Toggle value 2 means the alignment is listed; ToPcdmisCommand writes 2 or 1 to
             // match.
-            isListed = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.F_LISTING_CONTROL_WIDGET, 0) == 2;
+            isListed = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.F_LISTING_CONTROL_WIDGET, 0) == (int)Enum.ONOFF.ON;
             recallAlignmentID = cmd.GetText(ENUM_FIELD_TYPES.F_TEXT_1_FIELD, 1);
 
             alignActions.Clear();
@@ -207,7 +207,7 @@ namespace PcDmisDispatcher.Alignments
             }
 
             cmd.PutText(recallAlignmentID, ENUM_FIELD_TYPES.F_TEXT_1_FIELD, 1);
-            cmd.SetToggleString(isListed ? 2 : 1, ENUM_FIELD_TYPES.F_LISTING_CONTROL_WIDGET, 0);
+            cmd.SetToggleString(isListed ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.F_LISTING_CONTROL_WIDGET, 0);
             for (int i = 0; i < alignActions.Count; i++)
             {
                 // New step commands are added through the part program, not at cmd, so they land

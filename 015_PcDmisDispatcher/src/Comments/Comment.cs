@@ -94,20 +94,20 @@ namespace PcDmisDispatcher.Comments
                 if (commentType == CommentTypesEnum.PCD_COMMENT_OPER || commentType == CommentTypesEnum.PCD_COMMENT_YESNO)
                 {
                     // A toggle value of 2 means on; any other value reads as false.
-                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
-                    fullScreen = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == 2;
+                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == (int)Enum.ONOFF.ON;
+                    fullScreen = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == (int)Enum.ONOFF.ON;
                     autoContinue = cmd.GetText(ENUM_FIELD_TYPES.YESNO_FIELD, 0) == "YES";
                     // If the delay text does not parse, TryParse sets delay to 0.
                     double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.DELAY_FIELD, 0), out delay);
                 }
                 else if (commentType == CommentTypesEnum.PCD_COMMENT_INPUT)
                 {
-                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
-                    fullScreen = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == 2;
+                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == (int)Enum.ONOFF.ON;
+                    fullScreen = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0) == (int)Enum.ONOFF.ON;
                 }
                 else if (commentType == CommentTypesEnum.PCD_COMMENT_DOCUMENTATION || commentType == CommentTypesEnum.PCD_COMMENT_READOUT)
                 {
-                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == 2;
+                    outputReport = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.PRINT_FIELD, 0) == (int)Enum.ONOFF.ON;
                 }
 
                 return true;
@@ -137,8 +137,8 @@ namespace PcDmisDispatcher.Comments
                 {
                     // Booleans go out as toggle 2 for on and 1 for off, the reverse of the == 2
                     // test used when reading.
-                    cmdPcdmis.SetToggleString(outputReport ? 2 : 1, ENUM_FIELD_TYPES.PRINT_FIELD, 0);
-                    cmdPcdmis.SetToggleString(fullScreen ? 2 : 1, ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0);
+                    cmdPcdmis.SetToggleString(outputReport ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.PRINT_FIELD, 0);
+                    cmdPcdmis.SetToggleString(fullScreen ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0);
                     cmdPcdmis.PutText(autoContinue ? "YES" : "NO", ENUM_FIELD_TYPES.YESNO_FIELD, 0);
                     // delay.ToString() uses the current culture, so the decimal separator depends
                     // on the machine settings.
@@ -146,12 +146,12 @@ namespace PcDmisDispatcher.Comments
                 }
                 else if (commentType == CommentTypesEnum.PCD_COMMENT_INPUT)
                 {
-                    cmdPcdmis.SetToggleString(outputReport ? 2 : 1, ENUM_FIELD_TYPES.PRINT_FIELD, 0);
-                    cmdPcdmis.SetToggleString(fullScreen ? 2 : 1, ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0);
+                    cmdPcdmis.SetToggleString(outputReport ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.PRINT_FIELD, 0);
+                    cmdPcdmis.SetToggleString(fullScreen ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.FULLSCREEN_FIELD, 0);
                 }
                 else if (commentType == CommentTypesEnum.PCD_COMMENT_DOCUMENTATION || commentType == CommentTypesEnum.PCD_COMMENT_READOUT)
                 {
-                    cmdPcdmis.SetToggleString(outputReport ? 2 : 1, ENUM_FIELD_TYPES.PRINT_FIELD, 0);
+                    cmdPcdmis.SetToggleString(outputReport ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.PRINT_FIELD, 0);
                 }
 
                 return true;

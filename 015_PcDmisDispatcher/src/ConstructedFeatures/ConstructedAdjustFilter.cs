@@ -184,7 +184,7 @@ namespace PcDmisDispatcher.ConstructedFeatures {
             double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FIELD_ANGLE), out angle);
             // Toggle value 2 means hits are displayed, and any other value means they are not.
             // ToPcdmisCommand writes 2 or 1.
-            DisplayHits = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_HIT_DISPLAY_OPTIONS) == 2;
+            DisplayHits = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_HIT_DISPLAY_OPTIONS) == (int)Enum.ONOFF.ON;
             // The point coordinates come from the _FIDADJFILTER I/J/K fields and the vector from
             // the X/Y/Z fields. ToPcdmisCommand writes the same pairing, so values survive a round
             // trip. A vector point is replaced only when all six values parse.
@@ -235,7 +235,7 @@ namespace PcDmisDispatcher.ConstructedFeatures {
             cmdPcdmis.SetToggleString((int)FeatureType, PCDLRN.ENUM_FIELD_TYPES.FIELD_FEATURE_TYPE);
             cmdPcdmis.SetToggleString((int)FilterType, PCDLRN.ENUM_FIELD_TYPES.FIELD_FILTER_TYPE);
             cmdPcdmis.PutText(Angle.ToString(), PCDLRN.ENUM_FIELD_TYPES.FIELD_ANGLE);
-            cmdPcdmis.SetToggleString(DisplayHits ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FIELD_HIT_DISPLAY_OPTIONS);
+            cmdPcdmis.SetToggleString(DisplayHits ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FIELD_HIT_DISPLAY_OPTIONS);
             if (TheoPoint2 != null) {
                 cmdPcdmis.PutText(TheoPoint2.Point.X.ToString(), PCDLRN.ENUM_FIELD_TYPES.FIELD_THEO_POINT_I_FIDADJFILTER);
                 cmdPcdmis.PutText(TheoPoint2.Point.Y.ToString(), PCDLRN.ENUM_FIELD_TYPES.FIELD_THEO_POINT_J_FIDADJFILTER);

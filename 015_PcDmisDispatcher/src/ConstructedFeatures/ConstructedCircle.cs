@@ -298,7 +298,7 @@ public class ConstructedCircle : ConstructedFeature
         cmdPcdmis.SetToggleString((int)InOutType, ENUM_FIELD_TYPES.FLD_CONST_INOUT, 0);
 
         // Toggle 2 marks user-defined theoreticals and toggle 1 clears the mark.
-        cmdPcdmis.SetToggleString((UserDefinedTheos ? 2 : 1),
+        cmdPcdmis.SetToggleString((UserDefinedTheos ? (int)ONOFF.ON : (int)ONOFF.OFF),
             ENUM_FIELD_TYPES.FLD_USER_DEFINED_THEORETICALS, 0);
 
         return true;

@@ -324,7 +324,7 @@ public class ConstructedCone : ConstructedFeature
         cmdPcdmis.SetToggleString((int)LengthAngleType, ENUM_FIELD_TYPES.FLD_CONST_RADANG, 1);
 
         // Toggle 2 marks user-defined theoreticals and toggle 1 clears the mark.
-        cmdPcdmis.SetToggleString((UserDefinedTheos ? 2 : 1),
+        cmdPcdmis.SetToggleString((UserDefinedTheos ? (int)ONOFF.ON : (int)ONOFF.OFF),
             ENUM_FIELD_TYPES.FLD_USER_DEFINED_THEORETICALS, 0);
 
         return true;

@@ -243,7 +243,7 @@ public class ConstructedCurve : ConstructedFeature
         cmdPcdmis.PutText(TheoLength.ToString(), ENUM_FIELD_TYPES.FLD_CONSTRUCTED_THEO_COORD, 0);
         cmdPcdmis.PutText(MeasLength.ToString(), ENUM_FIELD_TYPES.FLD_CONSTRUCTED_MEAS_COORD, 0);
 
-        cmdPcdmis.SetToggleString((UserDefinedTheos ? 2 : 1),
+        cmdPcdmis.SetToggleString((UserDefinedTheos ? (int)ONOFF.ON : (int)ONOFF.OFF),
             ENUM_FIELD_TYPES.FLD_USER_DEFINED_THEORETICALS, 0);
 
         return true;

@@ -168,7 +168,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // Toggle value 2 means user-defined theoreticals and 1 means not; this matches the "==
             // 2" test used when reading.
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, ENUM_FIELD_TYPES.FT_USER_DEF_THEOS);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FT_USER_DEF_THEOS);
 
             return true;
         }

@@ -217,7 +217,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
             // Toggle 2 marks user-defined theoreticals and 1 clears it, the same mapping
             // FromPcdmisCommand reads.
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, ENUM_FIELD_TYPES.FT_USER_DEF_THEOS);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FT_USER_DEF_THEOS);
 
             return true;
         }

@@ -106,7 +106,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
         {
             if (!base.FromPcdmisCommand(cmd)) return false;
 
-            UserDefinedTheos = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_USER_DEF_THEOS, 0) == 2;
+            UserDefinedTheos = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FT_USER_DEF_THEOS, 0) == (int)ONOFF.ON;
 
             int i = 0;
             // Empty feature-line entries are dropped, so RefIds can end up shorter than count.

@@ -504,7 +504,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
 			// The FT_CONERR toggle is 2 when user-defined theoretical values are set and 1
 			// otherwise.
-			cmdPcdmis.SetToggleString((UserDefinedTheos == true ? 2 : 1), ENUM_FIELD_TYPES.FT_CONERR, 0);
+			cmdPcdmis.SetToggleString((UserDefinedTheos == true ? (int)ONOFF.ON : (int)ONOFF.OFF), ENUM_FIELD_TYPES.FT_CONERR, 0);
 			
 
 			return true;

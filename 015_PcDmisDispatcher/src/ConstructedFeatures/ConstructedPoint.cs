@@ -139,7 +139,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
                 return false;
 
             // Toggle 2 marks user defined theoretical values, 1 leaves them to be computed.
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, ENUM_FIELD_TYPES.FT_THEO_COMMAND);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.FT_THEO_COMMAND);
             return true;
         }
 

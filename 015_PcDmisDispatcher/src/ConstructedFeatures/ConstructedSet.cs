@@ -76,7 +76,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
             bool status = base.ToPcdmisCommand(ref cmdPcdmis);
 
             // Add theo toggle to command (always specify theo)
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, ENUM_FIELD_TYPES.FT_THEO_COMMAND);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, ENUM_FIELD_TYPES.FT_THEO_COMMAND);
 
             return status;
         }

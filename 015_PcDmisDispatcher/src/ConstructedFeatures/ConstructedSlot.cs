@@ -396,7 +396,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 			cmd.SetToggleString((int)InOutType, PCDLRN.ENUM_FIELD_TYPES.FT_INOUT);
 			// Automatic theoretical values use toggle 2 when UserDefinedTheos is set and toggle 1
 			// otherwise.
-			cmd.SetToggleString((UserDefinedTheos) ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FT_AUTOTHEOS);
+			cmd.SetToggleString((UserDefinedTheos) ? (int)ONOFF.ON : (int)ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FT_AUTOTHEOS);
 
 			return true;
 		}

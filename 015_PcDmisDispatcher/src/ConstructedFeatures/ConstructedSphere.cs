@@ -216,7 +216,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
 
 			cmdPcdmis.SetToggleString((int)InOutType, PCDLRN.ENUM_FIELD_TYPES.FT_INOUT);
 			// Toggle 2 marks user defined theoretical values and toggle 1 marks automatic ones.
-			cmdPcdmis.SetToggleString((UserDefinedTheos) ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FT_AUTOTHEOS);
+			cmdPcdmis.SetToggleString((UserDefinedTheos) ? (int)ONOFF.ON : (int)ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FT_AUTOTHEOS);
 
 			return true;
 		}

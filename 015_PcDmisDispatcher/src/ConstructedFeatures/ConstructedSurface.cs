@@ -211,7 +211,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
             }
 
             // user defined theoreticals
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? (int)ONOFF.ON : (int)ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
 
             return true;
         }

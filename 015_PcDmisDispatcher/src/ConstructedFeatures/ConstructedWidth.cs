@@ -239,7 +239,7 @@ namespace PcDmisDispatcher.ConstructedFeatures
             cmdPcdmis.SetToggleString((int)BestFitMathType2, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_BESTFIT_SELECT, 2);
 
             // user defined theoreticals
-            cmdPcdmis.SetToggleString(UserDefinedTheos ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
+            cmdPcdmis.SetToggleString(UserDefinedTheos ? (int)ONOFF.ON : (int)ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FLD_TYPE_TOGGLE_ENUM_GENERIC, 0);
 
             return true;
         }

@@ -35,13 +35,13 @@ namespace PcDmisDispatcher.ConstructedMethods
         {
             
             // A toggle value of 2 means on; any other value reads as off.
-            RemoveOutliers = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PACTIVITY, 0) == 2;
+            RemoveOutliers = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PACTIVITY, 0) == (int)ONOFF.ON;
              // If the text does not parse, TryParse writes 0 into the field, so the previous value
              // is lost.
              double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PTITOLERANCE, 0), out outlierStdDevMultiplier);
             
             
-            UseFilter = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_DISPERSION, 0) == 2;
+            UseFilter = cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_DISPERSION, 0) == (int)ONOFF.ON;
              double.TryParse(cmd.GetText(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PLANE, 0), out cutoffWavelength);
             
             TwoDThreeDType = (TwoDThreeDTypeEnum)cmd.get_GetToggleValue(PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_TWODTHREED,0);
@@ -53,12 +53,12 @@ namespace PcDmisDispatcher.ConstructedMethods
         {
             
             // Writes 2 for on and 1 for off, matching the read rule above.
-            cmd.SetToggleString(RemoveOutliers ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PACTIVITY, 0);
+            cmd.SetToggleString(RemoveOutliers ? (int)ONOFF.ON : (int)ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PACTIVITY, 0);
             // ToString uses the current culture, so a comma decimal separator may not round-trip
             // with TryParse on another culture.
             cmd.PutText(OutlierStdDevMultiplier.ToString(), PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PTITOLERANCE, 0);
             
-            cmd.SetToggleString(UseFilter ? 2 : 1, PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_DISPERSION, 0);
+            cmd.SetToggleString(UseFilter ? (int)ONOFF.ON : (int)ONOFF.OFF, PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_DISPERSION, 0);
             cmd.PutText(CutoffWavelength.ToString(), PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_PLANE, 0);
             
             cmd.SetToggleString((int)TwoDThreeDType, PCDLRN.ENUM_FIELD_TYPES.FIELD_TYPE_TWODTHREED, 0);

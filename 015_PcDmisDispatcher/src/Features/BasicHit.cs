@@ -147,7 +147,7 @@ namespace PcDmisDispatcher.Features
                 // The learn mode is written as its enum number through the toggle setter.
                 cmd.SetToggleString((int)LearnMode, ENUM_FIELD_TYPES.FLD_AUTOPOINT_OFFSET_CASE_OPTION, 0);//added for autopoint support
                 // Use-theo maps true to 2 and false to 1.
-                cmd.SetToggleString(UseTheo ? 2 : 1, ENUM_FIELD_TYPES.FLD_USE_THEO, 0);//added for autopoint support
+                cmd.SetToggleString(UseTheo ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FLD_USE_THEO, 0);//added for autopoint support
             }
             catch (Exception)
             {

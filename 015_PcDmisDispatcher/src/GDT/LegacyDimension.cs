@@ -264,9 +264,9 @@ namespace PcDmisDispatcher.GDT
 
                 // Toggle fields here use 2 for the "on" or first-listed option and 1 for the
                 // other, so MM writes 2 and INCH writes 1.
-                cmd.SetToggleString(units == UnitTypeEnum.MM ? 2 : 1, ENUM_FIELD_TYPES.FT_UNITS);
-                cmd.SetToggleString(analysis.Graphical ? 2 : 1, ENUM_FIELD_TYPES.FT_GRAPHICAL);
-                cmd.SetToggleString(analysis.Textual ? 2 : 1, ENUM_FIELD_TYPES.FT_TEXTUAL);
+                cmd.SetToggleString(units == UnitTypeEnum.MM ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FT_UNITS);
+                cmd.SetToggleString(analysis.Graphical ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FT_GRAPHICAL);
+                cmd.SetToggleString(analysis.Textual ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FT_TEXTUAL);
                 // The arrow multiplier goes into the custom data field as text.
                 cmd.PutText(analysis.Multiplier.ToString(), ENUM_FIELD_TYPES.FT_CUSTOM_DATA);
 

@@ -118,7 +118,7 @@ namespace PcDmisDispatcher.GDT
             if (base.ToPcdmisCommand(ref cmd))
             {
                 cmd.SetToggleString((int)dimensionalType, ENUM_FIELD_TYPES.FT_TYPE);
-                cmd.SetToggleString((shortest ? 2 : 1), ENUM_FIELD_TYPES.FT_IF_SHORTEST);
+                cmd.SetToggleString((shortest ? (int)ONOFF.ON : (int)ONOFF.OFF), ENUM_FIELD_TYPES.FT_IF_SHORTEST);
                 cmd.SetToggleString((int)radiusType, ENUM_FIELD_TYPES.FT_RADIUS_TYPE);
 
                 return true;

@@ -245,9 +245,9 @@ namespace PcDmisDispatcher.Moves
                 type = MoveType.MOVE_POINT;
                 if (norm_Relearn_mode == NormalRelearnModeEnum.NORMAL)
                 {
-                    // Toggle 1 is written for NORMAL and 2 otherwise, which is a different
-                    // numbering from the cast used when reading the mode.
-                    cmd.SetToggleString(1, PCDLRN.ENUM_FIELD_TYPES.FTYPE_NORM_RELEARN_MODE, 0);
+                    // NORMAL is written here and RELEARN otherwise, the numbering that the reader
+                    // casts back.
+                    cmd.SetToggleString((int)NormalRelearnModeEnum.NORMAL, PCDLRN.ENUM_FIELD_TYPES.FTYPE_NORM_RELEARN_MODE, 0);
                     // With UseExpression set, the Expression strings are written instead of Point,
                     // so Point is not read and may be null.
                     if (UseExpression)
@@ -268,7 +268,7 @@ namespace PcDmisDispatcher.Moves
                 }
                 else
                 {
-                    cmd.SetToggleString(2, PCDLRN.ENUM_FIELD_TYPES.FTYPE_NORM_RELEARN_MODE, 0);
+                    cmd.SetToggleString((int)NormalRelearnModeEnum.RELEARN, PCDLRN.ENUM_FIELD_TYPES.FTYPE_NORM_RELEARN_MODE, 0);
                 }
                 return true;
             }

@@ -135,9 +135,9 @@ namespace PcDmisDispatcher.Scan
                 fcmd.SetHit(pointIndex, PCDLRN.FHITDATA_TYPES.FHIT_IJK, PCDLRN.FDATA_DATASET.FDATA_NOMINAL_ACTUAL,
                     TheoHit.Vector.I, TheoHit.Vector.J, TheoHit.Vector.K);
 
-                // The measured point is written with the raw hit type 12, while reading uses
-                // FHIT_POINT.
-                fcmd.SetHit(pointIndex, (PCDLRN.FHITDATA_TYPES)12, PCDLRN.FDATA_DATASET.FDATA_NOMINAL_AND_DEVIATION,
+                // The measured point is written with the hit type FHITDATA_BALLCENTER, while reading
+                // uses FHIT_POINT.
+                fcmd.SetHit(pointIndex, PCDLRN.FHITDATA_TYPES.FHITDATA_BALLCENTER, PCDLRN.FDATA_DATASET.FDATA_NOMINAL_AND_DEVIATION,
                     MeasHit.Point.X, MeasHit.Point.Y, MeasHit.Point.Z);
             }
 

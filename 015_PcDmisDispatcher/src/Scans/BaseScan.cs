@@ -345,16 +345,16 @@ namespace PcDmisDispatcher.Scans
             double.TryParse(cmd.GetText(FieldTolerance, 0),out tolerance);                        
             // Toggle value 2 means on, and any other value means off. ToPcdmisCommand writes 2 for
             // true and 1 for false, so the values round-trip.
-            ShowDetails = (cmd.get_GetToggleValue(FieldShowDetails, 0) == 2) ? true : false;
-            DisplayHits = (cmd.get_GetToggleValue(FieldDisplayHits, 0) == 2) ? true : false;
+            ShowDetails = (cmd.get_GetToggleValue(FieldShowDetails, 0) == (int)Enum.ONOFF.ON) ? true : false;
+            DisplayHits = (cmd.get_GetToggleValue(FieldDisplayHits, 0) == (int)Enum.ONOFF.ON) ? true : false;
             int.TryParse(cmd.GetText(FieldHitCount, 0), out numberHits);
             System.Enum.TryParse(cmd.GetText(FieldHitType, 0), true, out hitType);
             // Increment is read from and written to value index 1, unlike most other fields, which
             // use index 0.
             double.TryParse(cmd.GetText(FieldIncrement, 1), out increment);
-            AutoMove = (cmd.get_GetToggleValue(FieldAutoMove, 0) == 2) ? true : false;
+            AutoMove = (cmd.get_GetToggleValue(FieldAutoMove, 0) == (int)Enum.ONOFF.ON) ? true : false;
             double.TryParse(cmd.GetText(FieldAutoMoveDistance, 0),out autoMoveDistance);
-            ProbeCompensation = (cmd.get_GetToggleValue(FieldProbeCompensation, 0) == 2) ? true : false;
+            ProbeCompensation = (cmd.get_GetToggleValue(FieldProbeCompensation, 0) == (int)Enum.ONOFF.ON) ? true : false;
 
             double xVector = 0.0;
             double yVector = 0.0;
@@ -471,8 +471,8 @@ namespace PcDmisDispatcher.Scans
 
             cmd.PutText(Thickness.ToString(), FieldMaterialThickness, ThicknessValueIndex);
             cmd.PutText(Tolerance.ToString(), FieldTolerance, 0);
-            cmd.SetToggleString(ShowDetails ? 2 : 1, FieldShowDetails, 0);
-            cmd.SetToggleString(DisplayHits ? 2 : 1, FieldDisplayHits, 0);
+            cmd.SetToggleString(ShowDetails ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, FieldShowDetails, 0);
+            cmd.SetToggleString(DisplayHits ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, FieldDisplayHits, 0);
             cmd.PutText(NumberHits.ToString(), FieldHitCount, 0);
             if (ScanDirectionVector != null)
             {
@@ -490,9 +490,9 @@ namespace PcDmisDispatcher.Scans
 
             cmd.PutText(HitType.ToString().ToUpper(), FieldHitType, 0);            
             cmd.PutText(Increment.ToString(), FieldIncrement, 1);
-            cmd.SetToggleString(AutoMove ? 2 : 1, FieldAutoMove, 0);
+            cmd.SetToggleString(AutoMove ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, FieldAutoMove, 0);
             cmd.PutText(AutoMoveDistance.ToString(), FieldAutoMoveDistance, 0);
-            cmd.SetToggleString(ProbeCompensation ? 2 : 1, FieldProbeCompensation, 0);
+            cmd.SetToggleString(ProbeCompensation ? (int)Enum.ONOFF.ON : (int)Enum.ONOFF.OFF, FieldProbeCompensation, 0);
             
             if (ScanCutVector != null)
             {

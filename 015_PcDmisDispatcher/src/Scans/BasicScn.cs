@@ -487,8 +487,8 @@ namespace PcDmisDispatcher.Scans
             ID = cmd.GetText(ENUM_FIELD_TYPES.FIELD_ID, 0); //String
             // Toggles use 1 for off and 2 for on, and every boolean toggle in this class is read
             // and written with that mapping.
-            ShowDetails = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_8, 0) == 2; //1 Off, 2 On
-            DisplayHits = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_16, 0) == 2; //1 Off, 2 On
+            ShowDetails = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_8, 0) == (int)ONOFF.ON; //1 Off, 2 On
+            DisplayHits = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_16, 0) == (int)ONOFF.ON; //1 Off, 2 On
             string method = cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_30, 1000001);
             // "Grid Scan" would not parse as an enum name, so it is matched here without regard to
             // case. Any other text goes through TryParse. If that parse fails, the method type
@@ -542,13 +542,13 @@ namespace PcDmisDispatcher.Scans
                 Tolerance = dummy;
             }
 
-            AutoMove = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_3, 1000001) == 2);
+            AutoMove = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_3, 1000001) == (int)ONOFF.ON);
             if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_25, 1000001), out dummy))   //Auto Move Distance
             {
                 AutoMoveDistance = dummy;
             }
 
-            ProbeCompensation = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_36, 1000001) == 2);
+            ProbeCompensation = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_36, 1000001) == (int)ONOFF.ON);
             boundaryType = (BasicScnBoundaryTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_65, 1000004);
 
             // Each vector below is read into I, J and K from the Z, Y and X fields in that order,
@@ -631,7 +631,7 @@ namespace PcDmisDispatcher.Scans
                 EndAngle = dummy;
             }
 
-            CCE = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_19, 1000003) == 2;
+            CCE = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_19, 1000003) == (int)ONOFF.ON;
 
             InOutType = (BasicScnInOutTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_5, 1000001);
 
@@ -724,8 +724,8 @@ namespace PcDmisDispatcher.Scans
 
             cmd.PutText(Thickness.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_27, 1000001);   //Thickness
 
-            cmd.SetToggleString(ShowDetails ? 2 : 1, ENUM_FIELD_TYPES.FIELD_TOGGLE_8, 0);
-            cmd.SetToggleString(DisplayHits ? 2 : 1, ENUM_FIELD_TYPES.FIELD_TOGGLE_16, 0);
+            cmd.SetToggleString(ShowDetails ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FIELD_TOGGLE_8, 0);
+            cmd.SetToggleString(DisplayHits ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FIELD_TOGGLE_16, 0);
 
             cmd.PutText(ControlPoints.ToString(), ENUM_FIELD_TYPES.FIELD_SCANLINES, 0);
 
@@ -784,12 +784,12 @@ namespace PcDmisDispatcher.Scans
 
             cmd.PutText(CrossingTotal.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_31, 1000004);
             cmd.PutText(Tolerance.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_43, 1000006);   //Deviation Tolerance
-            cmd.SetToggleString(AutoMove ? 2 : 1, ENUM_FIELD_TYPES.FIELD_TOGGLE_3, 1000001);
+            cmd.SetToggleString(AutoMove ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FIELD_TOGGLE_3, 1000001);
             cmd.PutText(AutoMoveDistance.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_25, 1000001);   //Auto Move Distance
-            cmd.SetToggleString(ProbeCompensation ? 2 : 1, ENUM_FIELD_TYPES.FIELD_TOGGLE_36, 1000001);
+            cmd.SetToggleString(ProbeCompensation ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FIELD_TOGGLE_36, 1000001);
             cmd.PutText(StartAngle.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_10, 1000001);
             cmd.PutText(EndAngle.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_11, 1000001);
-            cmd.SetToggleString(CCE ? 2 : 1, ENUM_FIELD_TYPES.FIELD_TOGGLE_19, 1000003);
+            cmd.SetToggleString(CCE ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.FIELD_TOGGLE_19, 1000003);
             cmd.SetToggleString((int)InOutType, ENUM_FIELD_TYPES.FIELD_TOGGLE_5, 1000001);
             cmd.PutText(TheoreticalDiameter.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_8, 1000001);
             cmd.PutText(Increment.ToString(), ENUM_FIELD_TYPES.FIELD_TEXT_37, 1000002);

@@ -218,11 +218,11 @@ namespace PcDmisDispatcher.Scans
             double tempX = 0, tempY = 0, tempZ = 0;
 
             // Toggle value 2 means on; any other value reads as off.
-            AutoClearPlane = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DCP, 0) == 2;
-            SinglePoint = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DCLO, 0) == 2;
-            SelectedOnly = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DENPART, 0) == 2;
-            UseBestfit = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DBF, 0) == 2;
-            CadCompensation = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_TELVINIA, 0) == 2;
+            AutoClearPlane = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DCP, 0) == (int)ONOFF.ON;
+            SinglePoint = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DCLO, 0) == (int)ONOFF.ON;
+            SelectedOnly = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DENPART, 0) == (int)ONOFF.ON;
+            UseBestfit = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_DBF, 0) == (int)ONOFF.ON;
+            CadCompensation = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.CK_TELVINIA, 0) == (int)ONOFF.ON;
 
             // On a failed parse TryParse sets scanTechnique to the enum's default value.
             System.Enum.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FLD_SCAN_TYPE, 1), true, out scanTechnique);
@@ -275,11 +275,11 @@ namespace PcDmisDispatcher.Scans
             if (!base.ToPcdmisCommand(ref cmd)) return false;
 
             // Mirrors the read: 2 = on, 1 = off.
-            cmd.SetToggleString(AutoClearPlane ? 2 : 1, ENUM_FIELD_TYPES.CK_DCP, 0);
-            cmd.SetToggleString(SinglePoint ? 2 : 1, ENUM_FIELD_TYPES.CK_DCLO, 0);
-            cmd.SetToggleString(SelectedOnly ? 2 : 1, ENUM_FIELD_TYPES.CK_DENPART, 0);
-            cmd.SetToggleString(UseBestfit ? 2 : 1, ENUM_FIELD_TYPES.CK_DBF, 0);
-            cmd.SetToggleString(CadCompensation ? 2 : 1, ENUM_FIELD_TYPES.CK_TELVINIA, 0);
+            cmd.SetToggleString(AutoClearPlane ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.CK_DCP, 0);
+            cmd.SetToggleString(SinglePoint ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.CK_DCLO, 0);
+            cmd.SetToggleString(SelectedOnly ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.CK_DENPART, 0);
+            cmd.SetToggleString(UseBestfit ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.CK_DBF, 0);
+            cmd.SetToggleString(CadCompensation ? (int)ONOFF.ON : (int)ONOFF.OFF, ENUM_FIELD_TYPES.CK_TELVINIA, 0);
 
             // Upper-cased enum name; reading parses case-insensitively, so the round trip holds.
             cmd.PutText(ScanTechnique.ToString().ToUpper(), ENUM_FIELD_TYPES.FLD_SCAN_TYPE, 1);
