@@ -480,9 +480,9 @@ namespace PcDmisDispatcher.Scans
                 return false;
             }
 
-            double dummy = 0;
+            double parsedValue = 0;
             double xNom = 0, yNom = 0, zNom = 0;
-            int intDummy = 0;
+            int parsedCount = 0;
 
             ID = cmd.GetText(ENUM_FIELD_TYPES.FIELD_ID, 0); //String
             // Toggles use 1 for off and 2 for on, and every boolean toggle in this class is read
@@ -516,14 +516,14 @@ namespace PcDmisDispatcher.Scans
                 TheoreticalEnd = new Point(xNom, yNom, zNom);
             }
 
-            if (int.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_COUNT, 0), out intDummy))
+            if (int.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_COUNT, 0), out parsedCount))
             {
-                NumberHits = intDummy;
+                NumberHits = parsedCount;
             }
 
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_27, 1000001), out dummy))   //Thickness
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_27, 1000001), out parsedValue))   //Thickness
             {
-                Thickness = dummy;
+                Thickness = parsedValue;
             }
 
             modesFromPcdmis(cmd);
@@ -532,20 +532,20 @@ namespace PcDmisDispatcher.Scans
             // so an index with no matching member is kept as an unnamed enum value.
             BasicScnHitType = (BasicScnHitTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_31, 1000005);
 
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_37, 1000002), out dummy))     //Increment
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_37, 1000002), out parsedValue))     //Increment
             {
-                Increment = dummy;
+                Increment = parsedValue;
             }
 
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_43, 1000006), out dummy))   //Deviation Tolerance
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_43, 1000006), out parsedValue))   //Deviation Tolerance
             {
-                Tolerance = dummy;
+                Tolerance = parsedValue;
             }
 
             AutoMove = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_3, 1000001) == (int)ONOFF.ON);
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_25, 1000001), out dummy))   //Auto Move Distance
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_25, 1000001), out parsedValue))   //Auto Move Distance
             {
-                AutoMoveDistance = dummy;
+                AutoMoveDistance = parsedValue;
             }
 
             ProbeCompensation = (cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_36, 1000001) == (int)ONOFF.ON);
@@ -622,31 +622,31 @@ namespace PcDmisDispatcher.Scans
 
             int.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_31, 1000004), out crossingTotal);  //Crossings
 
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_10, 1000001), out dummy))
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_10, 1000001), out parsedValue))
             {
-                StartAngle = dummy;
+                StartAngle = parsedValue;
             }
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_11, 1000001), out dummy))
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_11, 1000001), out parsedValue))
             {
-                EndAngle = dummy;
+                EndAngle = parsedValue;
             }
 
             CCE = cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_19, 1000003) == (int)ONOFF.ON;
 
             InOutType = (BasicScnInOutTypeEnum)cmd.get_GetToggleValue(ENUM_FIELD_TYPES.FIELD_TOGGLE_5, 1000001);
 
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_8, 1000001), out dummy))
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_8, 1000001), out parsedValue))
             {
-                TheoreticalDiameter = dummy;
+                TheoreticalDiameter = parsedValue;
             }
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_9, 1000001), out dummy))
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_9, 1000001), out parsedValue))
             {
-                TheoreticalAngle = dummy;
+                TheoreticalAngle = parsedValue;
             }
 
-            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_26, 1000001), out dummy))
+            if (double.TryParse(cmd.GetText(ENUM_FIELD_TYPES.FIELD_TEXT_26, 1000001), out parsedValue))
             {
-                Pitch = dummy;
+                Pitch = parsedValue;
             }
 
             // The point list is rebuilt from NumberHits, so this must run after FIELD_COUNT is
