@@ -16,7 +16,7 @@ using Xunit;
 // The program's start and its import, through MainDispatcher on the host stand-in.
 public class ProgramTests : IDisposable
 {
-    static readonly string Examples = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../015_PcDmisDispatcher/examples"));
+    static readonly string Examples = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../PcDmisDispatcher/examples"));
     static readonly string MetilPath = Path.Combine(Examples, "metil.json"), AnalysisPath = Path.Combine(Examples, "analysis.json");
     readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 

@@ -1,6 +1,6 @@
 // Stand-in for the Newtonsoft.Json.Schema package (not used here for its licence): only
-// JSchema.Parse and JToken.IsValid(JSchema), the two members 003's AppliedMeasurementStrategyConverter
-// calls, handing on to the NJsonSchema package.
+// JSchema.Parse and JToken.IsValid(JSchema), the two members that AppliedMeasurementStrategyConverter
+// (Cruiser.Metrology.Models) calls, handing on to the NJsonSchema package.
 namespace Newtonsoft.Json.Schema
 {
     /// <summary>
