@@ -83,8 +83,9 @@ public class ProgramTests : IDisposable
 
         Assert.Equal(0, Program.Main(new[] { MetilPath, analysisPath, output }));
 
-        var circle = IdOf(File.ReadAllLines(output).Single(line => line.StartsWith("CONST_BFRE_CIRCLE")));
-        AssertInOrder(File.ReadAllLines(output), "DIMENSION_START_LOCATION ARROW_MULTIPLIER[0]=20 REF_ID[0]=" + circle, "DIMENSION_D_LOCATION LINE_TYPE_FIELD[0]=D MEAS_FIELD[0]=8", "DIMENSION_END_LOCATION");
+        var lines = File.ReadAllLines(output);
+        var circle = IdOf(lines.Single(line => line.StartsWith("CONST_BFRE_CIRCLE")));
+        AssertInOrder(lines, "DIMENSION_START_LOCATION ARROW_MULTIPLIER[0]=20 REF_ID[0]=" + circle, "DIMENSION_D_LOCATION LINE_TYPE_FIELD[0]=D MEAS_FIELD[0]=8", "DIMENSION_END_LOCATION");
     }
 
     [Fact]
