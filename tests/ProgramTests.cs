@@ -88,6 +88,34 @@ public class ProgramTests : IDisposable
         AssertInOrder(lines, "DIMENSION_START_LOCATION ARROW_MULTIPLIER[0]=20 REF_ID[0]=" + circle, "DIMENSION_D_LOCATION LINE_TYPE_FIELD[0]=D MEAS_FIELD[0]=8", "DIMENSION_END_LOCATION");
     }
 
+    // Alignment steps, written as the program writes them, read back as the same steps with
+    // their fields.
+    [Fact]
+    public void WrittenAlignmentSteps_ReadBack()
+    {
+        using (StartWithPartProgram("read.prg"))
+        {
+            var program = HostApplication.Running.Active.Proxy;
+            var start = program.Commands.Add(OBTYPE.ATSTART, true);
+            new AlignByLevel { AxisLeveled = PcDmisDispatcher.Enum.AxisType.ZPLUS, FeatureLeveledTo = "PLN1" }.CreateCommand(program);
+            Element bestfit = AlignmentsDispatcher.CreateAlignment("A1", "");
+            AlignmentsDispatcher.AddBestfit3DAlignmentAction(ref bestfit, new List<string> { "P1", "P2" });
+            var bestfitCommand = ((Alignment)bestfit).AlignActions.Single().CreateCommand(program);
+            // The host fills in each fitted feature's type.
+            bestfitCommand.PutText("1", ENUM_FIELD_TYPES.F_NUMERIC_VALUE, 1);
+            bestfitCommand.PutText("1", ENUM_FIELD_TYPES.F_NUMERIC_VALUE, 2);
+            new AlignByBestfitUser { Offset1 = 2, FeatureList = new List<BestfitAlignFeature> { new BestfitAlignFeature { FeatureID = "P3" } } }.CreateCommand(program);
+            program.Commands.Add(OBTYPE.ATEND, true);
+            HostCommand.Of(start).Properties["IsAlignment"] = true;
+
+            var steps = new Alignment(start).AlignActions;
+            Assert.Equal(new[] { typeof(AlignByLevel), typeof(AlignByBestfit3D), typeof(AlignByBestfitUser) }, steps.Select(step => step.GetType()));
+            Assert.Equal("PLN1", ((AlignByLevel)steps[0]).FeatureLeveledTo);
+            Assert.Equal(new[] { "P1", "P2" }, ((AlignByBestfit3D)steps[1]).FeatureList.Select(f => f.FeatureID));
+            Assert.Equal((0.01, 2.0, "P3"), (((AlignByBestfit3D)steps[1]).DeviationThreshold, ((AlignByBestfitUser)steps[2]).Offset1, ((AlignByBestfitUser)steps[2]).FeatureList.Single().FeatureID));
+        }
+    }
+
     [Fact]
     public void Main_WithoutItsThreeArguments_GivesUsage()
     {

@@ -2,8 +2,10 @@
 // program. A Command object is a cursor on one entry of the program: Prev and Next move it. The
 // fields that PutText, SetExpression and SetToggleString set are stored per field type and index
 // and read back by GetText and get_GetToggleValue.
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using PCDLRN;
 
 namespace PcDmisHost
@@ -31,7 +33,10 @@ namespace PcDmisHost
             var fields = Fields.Select(f => $"{f.Key.Field}[{f.Key.Index}]={f.Value}");
             var properties = Properties.Select(p => $"{p.Key}={p.Value}");
             // The program adds some commands by their type negated; such a type is written as -NAME.
-            var type = (int)Type < 0 ? "-" + (OBTYPE)(-(int)Type) : Type.ToString();
+            // A type that the enum lists under several names is written under the first.
+            var name = typeof(OBTYPE).GetFields(BindingFlags.Public | BindingFlags.Static)
+                .FirstOrDefault(f => (int)f.GetValue(null) == Math.Abs((int)Type))?.Name ?? Math.Abs((int)Type).ToString();
+            var type = ((int)Type < 0 ? "-" : "") + name;
             return string.Join(" ", new[] { type }.Concat(fields).Concat(properties).Concat(Hits));
         }
     }

@@ -6,7 +6,8 @@ namespace PcDmisDispatcher.Alignments
 
     /// <summary>
     /// Editable form of best-fit alignment commands. It can read and write ALIGN_BESTFIT,
-    /// ALIGN_BASIC_BESTFIT and ALIGN_GRID_BESTFIT commands, but cannot create them.
+    /// ALIGN_BASIC_BESTFIT and ALIGN_GRID_BESTFIT commands and the 2D, 3D and user best-fit steps
+    /// of its subclasses, but cannot create them.
     /// </summary>
     public class AlignByBestfit : AlignAction
     {
@@ -55,7 +56,8 @@ namespace PcDmisDispatcher.Alignments
         }
         public override bool FromPcdmisCommand(Command cmd)
         {
-            if (cmd.Type != PCDLRN.OBTYPE.ALIGN_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_GRID_BESTFIT)
+            if (cmd.Type != PCDLRN.OBTYPE.ALIGN_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_GRID_BESTFIT
+                && cmd.Type != PCDLRN.OBTYPE.ATBF_2D && cmd.Type != PCDLRN.OBTYPE.ATBF_3D && cmd.Type != PCDLRN.OBTYPE.ATBF_U)
             {
                 return false;
             }
@@ -76,7 +78,8 @@ namespace PcDmisDispatcher.Alignments
 
         public override bool ToPcdmisCommand(ref Command cmd)
         {
-            if (cmd.Type != PCDLRN.OBTYPE.ALIGN_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_GRID_BESTFIT)
+            if (cmd.Type != PCDLRN.OBTYPE.ALIGN_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_BASIC_BESTFIT && cmd.Type != PCDLRN.OBTYPE.ALIGN_GRID_BESTFIT
+                && cmd.Type != PCDLRN.OBTYPE.ATBF_2D && cmd.Type != PCDLRN.OBTYPE.ATBF_3D && cmd.Type != PCDLRN.OBTYPE.ATBF_U)
             {
                 return false;
             }
