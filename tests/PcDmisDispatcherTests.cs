@@ -84,14 +84,18 @@ public class PcDmisDispatcherTests
         Assert.False(processor.areThereDependencies(alignment));
     }
 
-    // A rotation is read from its JSON numbers, so it gives a recall alignment, not the identity.
+    // A rotation is read from its JSON numbers, so it gives a recall alignment, not the identity,
+    // with that offset and matrix.
     [Fact]
     public void StaticAlignment_WithRotation_GivesRecallAlignment()
     {
         var elements = Process(@"{ 'instructions': [ { 'discriminator': 'Execute', 'guid': '" + G5 + @"', 'additionalParameters': {
             'EntryPointName': '""StaticAlignment""', 'Offset': '{ ""X"": 0.5, ""Y"": 0, ""Z"": 0 }', 'RowMajorValues': '[ 0.5, -0.866025, 0, 0.866025, 0.5, 0, 0, 0, 1 ]' } } ] }");
 
-        Assert.Equal(G5, Assert.IsType<RecallAlignment>(Assert.Single(elements)).OutputCalculation);
+        var recall = Assert.IsType<RecallAlignment>(Assert.Single(elements));
+        Assert.Equal(G5, recall.OutputCalculation);
+        Assert.Equal(new[] { 0.5, 0, 0 }, recall.Trans);
+        Assert.Equal(new[] { 0.5, -0.866025, 0, 0.866025, 0.5, 0, 0, 0, 1 }, recall.Rot);
     }
 
     [Fact]
@@ -109,6 +113,11 @@ public class PcDmisDispatcherTests
 
         ScansDispatcher.ConvertValuesAccordingToSettings(scan, false);
         Assert.Equal(8.0, scan.NominalSurfacePoints[0].Location.X);
+
+        // An ISO tolerance in inches has its segment in inches too.
+        var iso = (PcDmisDispatcher.GDT.GeometricTolerance)GDTDispatcher.CreateISOGeometricTolerance("T", PcDmisDispatcher.Enum.UnitTypeEnum.INCH,
+            new List<string> { "F" }, PcDmisDispatcher.Enum.ToleranceCommandSegmentType.Circularity, 0.1, new List<string>());
+        Assert.Equal(PcDmisDispatcher.Enum.UnitTypeEnum.INCH, iso.Segments.Single().Units);
     }
 
     // Every error code has a text of its own, none falls to the default "Metil Import Error".

@@ -19,7 +19,8 @@ namespace PcDmisDispatcher
     private static int counter = 1;
 
     /// <summary>
-    /// Passed as they stand into each static recall alignment; nothing in this class assigns them.
+    /// The offset and the row-major matrix of the last static alignment instruction read, passed
+    /// into its recall alignment.
     /// </summary>
     private static List<double> trans;
     private static List<double> rot;
@@ -82,12 +83,12 @@ namespace PcDmisDispatcher
       Point3 offset = JsonConvert.DeserializeObject<Point3>(instruction.AdditionalParameters["Offset"]);
       List<double> matrix = GetMatrixFromObject(JsonConvert.DeserializeObject(instruction.AdditionalParameters["RowMajorValues"]));
 
-      // Laid out as four columns of three: the offset first, then the three matrix columns. The
-      // second column's last entry reads matrix[3] rather than matrix[2], so the result follows
-      // that order exactly.
+      trans = new List<double> { offset.X, offset.Y, offset.Z };
+      rot = matrix;
+      // Laid out as four columns of three: the offset first, then the three matrix columns.
       double[] columnwiseMatrix = { offset.X, matrix[0], matrix[3], matrix[6],
                                         offset.Y, matrix[1], matrix[4], matrix[7],
-                                        offset.Z, matrix[3], matrix[5], matrix[8]};
+                                        offset.Z, matrix[2], matrix[5], matrix[8]};
 
       // A failed matrix parse returns null and the indexing above throws before this comparison is
       // reached.

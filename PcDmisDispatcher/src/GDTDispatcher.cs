@@ -838,12 +838,12 @@ namespace PcDmisDispatcher
         public static Element CreateISOGeometricTolerance(string id, Enum.UnitTypeEnum unit, List<string> refIds, Enum.ToleranceCommandSegmentType segmentType, double segmentValue, List<string> refDatumIdsSegment)
         {
             // The cast always succeeds because the three-argument overload always builds a
-            // GeometricTolerance. The segment that follows is always index 0, in millimetres,
-            // whatever unit the tolerance itself was given.
+            // GeometricTolerance. The segment that follows is always index 0, in the unit the
+            // tolerance itself was given.
             GeometricTolerance tolerance = (GeometricTolerance)CreateISOGeometricTolerance(id, unit, refIds);
             // Index 0 lies within 0..2, so this call never returns null here, and
             // AddGeometricToleranceSegment always appends the segment.
-            GeometricSegment segment = CreateGeometricToleranceSegment(0, Enum.UnitTypeEnum.MM, segmentType, segmentValue, refDatumIdsSegment);
+            GeometricSegment segment = CreateGeometricToleranceSegment(0, unit, segmentType, segmentValue, refDatumIdsSegment);
             AddGeometricToleranceSegment(tolerance, segment);
 
             return tolerance;
@@ -861,8 +861,8 @@ namespace PcDmisDispatcher
             };
         }
         /// <summary>
-        /// This builds the ASME counterpart of the ISO overload with one segment at index 0, except
-        /// that the segment uses the given unit.
+        /// This builds the ASME counterpart of the ISO overload with one segment at index 0 in the
+        /// given unit.
         /// </summary>
         public static Element CreateASMEGeometricTolerance(string id, Enum.UnitTypeEnum unit, List<string> refIds, Enum.ToleranceCommandSegmentType segmentType, double segmentValue, List<string> refDatumIdsSegment)
         {
@@ -873,7 +873,7 @@ namespace PcDmisDispatcher
                 StandardType = Enum.GeometricToleranceStandardTypeEnum.ASME_TOLERANCE_COMMAND,
                 RefFeaturesIds = refIds
             };
-            // Unlike the ISO overload, this segment takes the caller's unit, so the segment and
+            // As in the ISO overload, this segment takes the caller's unit, so the segment and
             // the tolerance always share units.
             GeometricSegment segment = CreateGeometricToleranceSegment(0, unit, segmentType, segmentValue, refDatumIdsSegment);
             AddGeometricToleranceSegment(tolerance, segment);
