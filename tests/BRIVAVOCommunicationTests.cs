@@ -86,6 +86,41 @@ public class BRIVAVOCommunicationTests
         }
     }
 
+    // A multipart form is posted again whole on a retry, from a stream that can be read once.
+    [Fact]
+    public async Task HttpHelper_MultipartRetry_SendsTheFormAgain()
+    {
+        var bodies = new List<string>();
+        var (listener, prefix) = Serve((req, body) => { bodies.Add(body); return (bodies.Count == 1 ? 503 : 200, "{}"); });
+        using (listener)
+        {
+            var form = new MultipartFormDataContent { HttpHelper.CreateFileContent(new OnceStream(Encoding.UTF8.GetBytes("file text")), "a.txt", "text/plain") };
+            await new HttpHelper(Config(prefix)).HandleMultipartFormPostAsync("/files", form);
+            Assert.Equal(2, bodies.Count);
+            Assert.Contains("file text", bodies[1]);
+        }
+    }
+
+    class OnceStream : MemoryStream
+    {
+        public OnceStream(byte[] bytes) : base(bytes) { }
+        public override bool CanSeek => false;
+    }
+
+    // A success code that the map doesn't name gives null, as a typeof(void) entry does.
+    [Fact]
+    public async Task HttpHelper_ReturnMap_UnmappedSuccessGivesNull()
+    {
+        var (listener, prefix) = Serve((req, body) => (202, "{}"));
+        using (listener)
+        {
+            var helper = new HttpHelper(Config(prefix));
+            var map = new Dictionary<HttpStatusCode, Type> { { HttpStatusCode.OK, typeof(Item) } };
+            Assert.Null(await helper.HandleBasicGetAsync("/items/1", map));
+            Assert.Null(await helper.HandleBasicPostAsync("/items", new Item { Name = "a" }, map));
+        }
+    }
+
     [Fact]
     public async Task HttpHelper_4xx_ThrowsWithServerText()
     {

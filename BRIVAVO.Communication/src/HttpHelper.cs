@@ -99,10 +99,11 @@ namespace BRIVAVO.Communication
                 await Policies.GetAsyncPolicy_Retry_Exponential(5).ExecuteAsync(async () =>
                     await _config.HttpClient.GetAsync(_config.BasePath + path));
             // Status codes missing from the map throw only when they are unsuccessful; an unmapped
-            // success code continues to the indexer below.
+            // success code has no body type, so it yields null like typeof(void).
             if (!returnMap.ContainsKey(response.StatusCode))
             {
                 EnsureSuccessStatusCode(response);
+                return null;
             }
 
             if (returnMap[response.StatusCode] == typeof(void))
@@ -157,6 +158,7 @@ namespace BRIVAVO.Communication
             if (!returnMap.ContainsKey(response.StatusCode))
             {
                 EnsureSuccessStatusCode(response);
+                return null;
             }
 
             if (returnMap[response.StatusCode] == typeof(void))
@@ -177,22 +179,26 @@ namespace BRIVAVO.Communication
         }
 
         /// <summary>
-        /// The same MultipartFormDataContent instance is posted on every retry attempt.
+        /// The form is read once, and every retry attempt posts its own copy of those bytes.
         /// </summary>
         public async Task<TResult> HandleMultipartFormPostAsync<TResult>(string path, MultipartFormDataContent formContent)
         {
+            byte[] form = await formContent.ReadAsByteArrayAsync();
             HttpResponseMessage response =
                 await Policies.GetAsyncPolicy_Retry_Exponential(5).ExecuteAsync(async () =>
-                    await _config.HttpClient.PostAsync(_config.BasePath + path, formContent));
+                    await _config.HttpClient.PostAsync(_config.BasePath + path,
+                        new ByteArrayContent(form) { Headers = { ContentType = formContent.Headers.ContentType } }));
             EnsureSuccessStatusCode(response);
             return SafeJsonConvert.DeserializeObject<TResult>(await response.Content.ReadAsStringAsync(), _settings);
         }
 
         public async Task HandleMultipartFormPostAsync(string path, MultipartFormDataContent formContent)
         {
+            byte[] form = await formContent.ReadAsByteArrayAsync();
             HttpResponseMessage response =
                 await Policies.GetAsyncPolicy_Retry_Exponential(5).ExecuteAsync(async () =>
-                    await _config.HttpClient.PostAsync(_config.BasePath + path, formContent));
+                    await _config.HttpClient.PostAsync(_config.BasePath + path,
+                        new ByteArrayContent(form) { Headers = { ContentType = formContent.Headers.ContentType } }));
             EnsureSuccessStatusCode(response);
         }
 
