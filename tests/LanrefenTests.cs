@@ -42,6 +42,32 @@ public class LanrefenTests
         Assert.Equal(value.ConfigurationValueRef, JsonConvert.DeserializeObject<ConfigurationValue>(JsonConvert.SerializeObject(value)).ConfigurationValueRef);
     }
 
+    // A new record has an id of its own type, and a copy holds all that the source holds,
+    // with maps and elements of its own.
+    [Fact]
+    public void NewRecordsHaveTheirIds_AndCopiesAreWholeAndSeparate()
+    {
+        var version = new FirmwareVersion();
+        var versionJson = JsonConvert.SerializeObject(version);
+        Assert.Contains("\"_id\":\"FIRMWAREVERSION:", versionJson);
+        Assert.Equal(version.Ref, JsonConvert.DeserializeObject<FirmwareVersion>(versionJson).Ref);
+
+        var controller = new Controller { PartNumber = "P-1", Description = "arm" };
+        controller.Capabilities["axes"] = "3";
+        var controllerCopy = (Controller)controller.Clone();
+        controllerCopy.Capabilities["axes"] = "5";
+        Assert.Equal(("CONTROLLER", "P-1", "arm", "3"), (controllerCopy.Ref.AsString.Split(':')[0], controllerCopy.PartNumber, controllerCopy.Description, controller.Capabilities["axes"]));
+
+        var process = new bpmn.def.v1_0_0.SdcSubProcess();
+        process.Elements["t"] = new bpmn.def.v1_0_0.SdcUserTask { Name = "check" };
+        ((bpmn.def.v1_0_0.SdcProcess)process.Clone()).Elements["t"].Name = "changed";
+        Assert.Equal("check", process.Elements["t"].Name);
+
+        var range = new SdcRange4();
+        range.Maximum.Data[3] = 7;
+        Assert.Equal(7, JsonConvert.DeserializeObject<SdcRange4>(JsonConvert.SerializeObject(range)).Maximum.Data[3]);
+    }
+
     [Fact]
     public async Task SdcRef_StringParseEquality_AndDerefWithoutDereferencerThrows()
     {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using lanrefen;
 using lanrefen.generated;
 using lanrefen.prd.v1_0_0;
@@ -13,7 +14,7 @@ namespace Lantezo.Schema.V1009
     /// </summary>
     public class Controller : lanrefen.prd.v1_0_0.SdcComponent, lanrefen.generated.IRefable
     {
-        public SdcAssemblyRef ControllerRef;
+        public ControllerRef ControllerRef = new ControllerRef();
         public string PartNumber;
         public SdcOrganizationRef ManufacturerRef;
         public string Description;
@@ -26,13 +27,18 @@ namespace Lantezo.Schema.V1009
         }
 
         /// <summary>
-        /// The copy constructor carries over only ControllerRef beyond what the base copies.
-        /// PartNumber, ManufacturerRef, Description and the collections start empty or default in
-        /// the copy.
+        /// Copy constructor: the list and dictionaries are copied, so editing the copy leaves the
+        /// source unchanged; the refs inside them are shared.
         /// </summary>
         public Controller(Controller other) : base(other)
         {
             ControllerRef = other.ControllerRef;
+            PartNumber = other.PartNumber;
+            ManufacturerRef = other.ManufacturerRef;
+            Description = other.Description;
+            CompatibleFirmwareTypes = other.CompatibleFirmwareTypes.ToList();
+            Capabilities = other.Capabilities.ToDictionary(entry => entry.Key, entry => entry.Value);
+            NominalProperties = other.NominalProperties.ToDictionary(entry => entry.Key, entry => entry.Value);
         }
 
 
@@ -47,8 +53,7 @@ namespace Lantezo.Schema.V1009
         #endregion
 
         /// <summary>
-        /// Returns a copy made by the copy constructor, so it holds only what that constructor
-        /// copies.
+        /// Returns a copy made by the copy constructor.
         /// </summary>
         public override object Clone()
         {

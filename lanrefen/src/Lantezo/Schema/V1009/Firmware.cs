@@ -12,7 +12,7 @@ namespace Lantezo.Schema.V1009
 	public class Firmware : SdcComponent, IRefable
 	{
 		[JsonProperty("_id")]
-		public SdcAssemblyRef FirmwareTypeRef;
+		public FirmwareRef FirmwareTypeRef = new FirmwareRef();
 
 		[JsonProperty("manufacturerReference")]
 		public SdcAssemblyRef ManufacturerRef;

@@ -12,7 +12,7 @@ namespace Lantezo.Schema.V1009
 	public class FirmwareVersion : SdcComponent, IRefable
 	{
 		[JsonProperty("_id")]
-		public SdcAssemblyRef FirmwareVersionRef;
+		public FirmwareVersionRef FirmwareVersionRef = new FirmwareVersionRef();
         public Dictionary<string, string> Capabilities { get; set; } = new Dictionary<string, string>();
         public Dictionary<string, string> NominalProperties { get; set; } = new Dictionary<string, string>();
 

@@ -51,13 +51,13 @@ namespace bpmn.def.v1_0_0 {
 		/// This copy constructor deeply copies all properties of the source into a new instance.
 		/// </summary>
 		public SdcProcess(SdcProcess source) : base(source) {
-			// A new dictionary is built for each map so that adding or removing keys on the copy
-			// leaves the source's map unchanged. The readonly fields can only be reassigned here,
-			// inside a constructor.
-			Message = source.Message.ToDictionary(entry => entry.Key, entry => entry.Value);
+			// A new dictionary of cloned values is built for each map, so editing the copy's maps
+			// or their messages, elements and errors leaves the source unchanged. The readonly
+			// fields can only be reassigned here, inside a constructor.
+			Message = source.Message.ToDictionary(entry => entry.Key, entry => (SdcMessage)entry.Value.Clone());
 			IsExecutable = source.IsExecutable;
-			Elements = source.Elements.ToDictionary(entry => entry.Key, entry => entry.Value);
-			Error = source.Error.ToDictionary(entry => entry.Key, entry => entry.Value);
+			Elements = source.Elements.ToDictionary(entry => entry.Key, entry => (SdcProcessElement)entry.Value.Clone());
+			Error = source.Error.ToDictionary(entry => entry.Key, entry => (SdcError)entry.Value.Clone());
 		}
 
 		/// <summary>

@@ -51,10 +51,10 @@ namespace bpmn.def.v1_0_0 {
 		/// This copy constructor deeply copies all properties of the source into a new instance.
 		/// </summary>
 		public SdcProcessTaskElement(SdcProcessTaskElement source) : base(source) {
-			// Fresh dictionaries and lists are created so that edits to the copy's membership,
-			// such as adding an incoming flow, do not alter the source element.
-			Inputs = source.Inputs.ToDictionary(entry => entry.Key, entry => entry.Value);
-			Outputs = source.Outputs.ToDictionary(entry => entry.Key, entry => entry.Value);
+			// Fresh dictionaries of cloned mappings and fresh lists are created so that edits to
+			// the copy, such as adding an incoming flow, do not alter the source element.
+			Inputs = source.Inputs.ToDictionary(entry => entry.Key, entry => (SdcIOMapping)entry.Value.Clone());
+			Outputs = source.Outputs.ToDictionary(entry => entry.Key, entry => (SdcIOMapping)entry.Value.Clone());
 			// ToList keeps the original order of the references, so incoming and outgoing flows
 			// stay in the same sequence as in the source.
 			Incoming = source.Incoming.ToList();

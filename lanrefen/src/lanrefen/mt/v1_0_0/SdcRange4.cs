@@ -4,16 +4,16 @@ using lanrefen.generated;
 namespace lanrefen.mt.v1_0_0
 {
     /// <summary>
-    /// Box given by corner vectors; its corners hold three components each, the same as SdcRange3.
+    /// Four-dimensional box given by corner vectors; neither corner is checked against the other.
     /// </summary>
     [JsonObject]
     public class SdcRange4 : SdcBase
     {
         [JsonProperty("minimum")]
-        public SdcVector3 Minimum = new SdcVector3();
+        public SdcVector4 Minimum = new SdcVector4();
 
         [JsonProperty("maximum")]
-        public SdcVector3 Maximum = new SdcVector3();
+        public SdcVector4 Maximum = new SdcVector4();
 
         public SdcRange4()
         {
@@ -22,8 +22,8 @@ namespace lanrefen.mt.v1_0_0
         public SdcRange4(SdcRange4 source) : base(source)
         {
             // Both corners are cloned so the copy never shares vector storage with the source.
-            Minimum = (SdcVector3)source.Minimum.Clone();
-            Maximum = (SdcVector3)source.Maximum.Clone();
+            Minimum = (SdcVector4)source.Minimum.Clone();
+            Maximum = (SdcVector4)source.Maximum.Clone();
         }
 
         public virtual object Clone()
