@@ -34,8 +34,9 @@ namespace PcDmisHost
             var properties = Properties.Select(p => $"{p.Key}={p.Value}");
             // The program adds some commands by their type negated; such a type is written as -NAME.
             // A type that the enum lists under several names is written under the first.
+            var value = Math.Abs((int)Type);
             var name = typeof(OBTYPE).GetFields(BindingFlags.Public | BindingFlags.Static)
-                .FirstOrDefault(f => (int)f.GetValue(null) == Math.Abs((int)Type))?.Name ?? Math.Abs((int)Type).ToString();
+                .FirstOrDefault(f => (int)f.GetValue(null) == value)?.Name ?? value.ToString();
             var type = ((int)Type < 0 ? "-" : "") + name;
             return string.Join(" ", new[] { type }.Concat(fields).Concat(properties).Concat(Hits));
         }
